@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal partial class ArcGISProSchemaCollectionBuilder : IDisposable
+{
+    private ArcGIS.Core.Data.Geodatabase mGeodatabase;
+    
+    private unsafe ArcGISProConnection* mConnection;
+
+    /// <summary>
+    /// Cleanup through kww runs only when disposing; Dispose(false) does nothing.
+    /// </summary>
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (disposing)
+        {
+            this.kww();
+        }
+    }
+    
+    public void Dispose()
+    {
+        this.Dispose(true);
+        GC.SuppressFinalize(this);
+        GC.KeepAlive(this);
+    }
+}

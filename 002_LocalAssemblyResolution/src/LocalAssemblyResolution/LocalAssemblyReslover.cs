@@ -1,0 +1,121 @@
+using System;
+
+namespace LocalAssemblyResolution
+{
+    /// <summary>
+    /// Hooks AssemblyResolve, so assemblies the runtime cannot find are loaded from the paths in
+    /// getLocations.
+    /// </summary>
+    internal class LocalAssemblyReslover
+    {
+        public static void AddResolver()
+        {
+            AppDomain.CurrentDomain.AssemblyResolve += ArcGISProResolveEventhandler;
+        }
+        
+        /// <summary>
+        /// Removing needs the same method. Calling AddResolver twice registers the handler twice.
+        /// </summary>
+        public static void RemoveResolver()
+        {
+            AppDomain.CurrentDomain.AssemblyResolve -= ArcGISProResolveEventhandler;
+        }
+        
+        public static string GetArcGISInstallDirFromReg()
+        {
+            Microsoft.Win32.RegistryKey registryKey;
+            string @string;
+            try
+            {
+                // The 64-bit view is set explicitly. HKLM is tried first, then HKCU.
+                Microsoft.Win32.RegistryKey registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64);
+                registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                if (null == registryKey)
+                {
+                    registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.CurrentUser, Microsoft.Win32.RegistryView.Registry64);
+                    registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                    if (null == registryKey)
+                    {
+                        throw new System.InvalidOperationException("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir");
+                    }
+                }
+                string result = (string)registryKey.GetValue("InstallDir");
+                if (string.IsNullOrEmpty(result))
+                {
+                    throw new System.InvalidOperationException("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir");
+                }
+                // Version and BuildNumber are only checked for presence; only InstallDir is
+                // returned.
+                if (string.IsNullOrEmpty((string)registryKey.GetValue("Version")))
+                {
+                    throw new System.InvalidOperationException("Version of ArcGIS Pro cannot be determined. Please check your registry for HKLM\\ArcGISPro\\Version");
+                }
+                if (string.IsNullOrEmpty((string)registryKey.GetValue("BuildNumber")))
+                {
+                    throw new System.InvalidOperationException("Build Number of ArcGIS Pro cannot be determined. Please check your registry for HKLM\\ArcGISPro\\BuildNumber");
+                }
+                @string = result;
+            }
+            catch (System.InvalidOperationException ex)
+            {
+                // InvalidOperationException passes through with its specific message; any other
+                // failure is wrapped in a general one.
+                throw ex;
+            }
+            catch (Exception innerException)
+            {
+                throw new Exception("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir", innerException);
+            }
+            return @string;
+        }
+        
+        private static string ArcGISProPath
+        {
+            get { return GetArcGISInstallDirFromReg(); }
+        }
+        
+        private static string[] getLocations()
+        {
+            // Paths are probed in this order: this assembly's folder, the install's bin folder,
+            // then the install root. The registry is read on every call.
+            return new string[]
+            {
+                System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location),
+                System.IO.Path.Combine(GetArcGISInstallDirFromReg(), "bin"),
+                GetArcGISInstallDirFromReg()
+            };
+        }
+        
+        private static System.Reflection.Assembly ArcGISProResolveEventhandler(object arg1, ResolveEventArgs e)
+        {
+            // For example, "ArcGIS.Core, Culture=neutral" becomes "ArcGIS.Core.dll". A name with
+            // no comma is used whole.
+            int length = e.Name.IndexOf(",");
+            string text;
+            if (length > 0)
+            {
+                text = e.Name.Substring(0, length);
+            }
+            else
+            {
+                text = e.Name;
+            }
+            string text2 = text + ".dll";
+            int num = 0;
+            // A failed registry lookup throws out of this handler instead of returning null.
+            string[] locations = getLocations();
+            while (num < locations.Length)
+            {
+                string text4 = locations[num];
+                string text3 = System.IO.Path.Combine(text4, text2);
+                if (System.IO.File.Exists(text3))
+                {
+                    return System.Reflection.Assembly.LoadFrom(text3);
+                }
+                num++;
+            }
+            // Returning null tells the runtime that this handler did not resolve the assembly.
+            return null;
+        }
+    }
+}

@@ -1,0 +1,1333 @@
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    /// <summary>
+    /// Releases the string held in the element, then frees its 32-byte storage only when bit 0 of
+    /// flags is set. With bit 0 clear the object is destroyed in place and the memory stays with
+    /// the caller. Either way self is returned, but it is dangling once freed.
+    /// </summary>
+    internal static unsafe void* ReleaseAggregateElementWithMemory(AggregateElement* self, uint flags)
+    {
+        jii((FdoStringP*)self);
+        // Teardown must come first, because after delete the object can no longer be read.
+        if ((flags & 1u) != 0u)
+            delete((void*)self, 32UL);
+        return self;
+    }
+
+    /// <summary>
+    /// Same rule as ReleaseAggregateElementWithMemory: ihp tears down the contents, and the 24
+    /// bytes are freed only when bit 0 of flags is set.
+    /// </summary>
+    internal static unsafe void* ReleaseStdAsrWithMemory(std.asr* self, uint flags)
+    {
+        ihp(self);
+        if ((flags & 1u) != 0u)
+            delete((void*)self, 24UL);
+        return self;
+    }
+
+    internal static unsafe void DisposeAggregateElement(AggregateElement* self)
+    {
+        jii((FdoStringP*)self);
+    }
+
+    internal static unsafe void FinalizeOptimizedAggregateReader(ArcGISProOptimizedAggregateReader* self)
+    {
+    }
+
+    internal static unsafe void DisposeStdAsr(std.asr* self) => ihp(self);
+
+    /// <summary>
+    /// Reads the first pointer field of the handle without changing any reference count.
+    /// </summary>
+    internal static unsafe asu* GetAstPointer(NativeHandle005* self) => *(asu**)self;
+
+    internal static unsafe ArcGISProDataReader* GetAstReader(NativeHandle005* self) => *(ArcGISProDataReader**)self;
+
+    /// <summary>
+    /// Forgets the pointer without releasing what it referenced. Any release must happen before
+    /// this call, or the object leaks.
+    /// </summary>
+    internal static unsafe NativeHandle005* ClearAstPointer(NativeHandle005* self)
+    {
+        *(long*)self = 0L;
+        return self;
+    }
+
+    /// <summary>
+    /// True when the stored pointer is null.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsAmcNull(NativeHandle068* self) => *(long*)self == 0L;
+
+    internal static unsafe NativeHandle068* ClearAmcPointer(NativeHandle068* self)
+    {
+        *(long*)self = 0L;
+        return self;
+    }
+
+    internal static unsafe std.asv* AsStdAsv(std.asr* self) => (std.asv*)self;
+
+    internal static unsafe std.asv* AsStdAswAsStdAsv(std.asw* self) => (std.asv*)self;
+
+    internal static unsafe void ResetAggregateElementRange(AggregateElement** first, AggregateElement** last, std.asv* allocator)
+    {
+    }
+
+    /// <summary>
+    /// Same rule as GetAxnHeaderAddress: the header lies 8 bytes before the stored pointer, and
+    /// null stays null.
+    /// </summary>
+    internal static unsafe asx* GetBlockHeaderAddress(NativeHandle011* self)
+    {
+        ulong address = (ulong)(*(long*)self);
+        ulong header;
+        if (address != 0UL)
+            header = address - 8UL;
+        else
+            header = 0UL;
+        return (asx*)header;
+    }
+
+    internal static unsafe NativeHandle088* ClearAsyPointer(NativeHandle088* self)
+    {
+        *(long*)self = 0L;
+        return self;
+    }
+
+    /// <summary>
+    /// Placement form: returns the given address unchanged and allocates nothing. The matching
+    /// delete does nothing, because the storage belongs to the caller.
+    /// </summary>
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, ap.__clr_placement_new_t tag) => _Where;
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      ap.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void* PlacementNew(ulong size, void* _Where, bd.__clr_placement_new_t tag) => _Where;
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      bd.__clr_placement_new_t A_2)
+    {
+    }
+
+    /// <summary>
+    /// Overwrites the stored pointer without releasing the previous value or taking a reference on
+    /// the new one.
+    /// </summary>
+    internal static unsafe NativeHandle028* SetAtpExpression(NativeHandle028* self, FdoExpression* lp)
+    {
+      *(FdoExpression**)self = lp;
+      return self;
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      bg.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      bg.__clr_placement_new_t A_2)
+    {
+    }
+
+    /// <summary>
+    /// Releases through the FdoIDisposable base; the object must not be used afterwards.
+    /// </summary>
+    internal static unsafe void DisposeRasterCapabilities(FdoIRasterCapabilities* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// The raster capability answers are fixed false for every instance and data model.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool RasterCapabilityFlagA(ArcGISProRasterCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool RasterCapabilityFlagB(ArcGISProRasterCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool RasterCapabilityFlagC(ArcGISProRasterCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool RasterCapabilityFlagD(ArcGISProRasterCapabilities* self, FdoRasterDataModel* model) => false;
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      ak.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      ak.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void AssignContainerBase(std._Container_base0* self, std._Container_base0* other)
+    {
+    }
+
+    internal static unsafe ld* GetLcPointer(NativeHandle087* self) => *(ld**)self;
+
+    /// <summary>
+    /// Overwrites the stored pointer without releasing the previous value or taking a reference on
+    /// the new one.
+    /// </summary>
+    internal static unsafe NativeHandle087* SetLcPropertyDefinition(NativeHandle087* self, FdoPropertyDefinition* lp)
+    {
+      *(FdoPropertyDefinition**)self = lp;
+      return self;
+    }
+
+    /// <summary>
+    /// Tears down every node through DestroyStdAulRange.
+    /// </summary>
+    internal static unsafe void ReleaseStdAuiBuffer(std.aui* self)
+    {
+      DestroyStdAulRange((std.aul*)self);
+    }
+
+    /// <summary>
+    /// Always yields null and leaves count unwritten, so callers must not read count after this
+    /// call.
+    /// </summary>
+    internal static unsafe byte* ReadPropertyBytesByName(
+      ArcGISProReader* self,
+      char* propertyName,
+      int* count)
+    {
+      return null;
+    }
+
+    /// <summary>
+    /// Always reports zero fields.
+    /// </summary>
+    internal static unsafe int GetReaderFieldCount(ArcGISProReader* self) => 0;
+
+    /// <summary>
+    /// Always null, as with the by-name overload, and count is left unwritten.
+    /// </summary>
+    internal static unsafe byte* ReadPropertyBytesByIndex(
+      ArcGISProReader* self,
+      int index,
+      int* count)
+    {
+      return null;
+    }
+
+    internal static unsafe auk* GetAsyPointer(NativeHandle088* self) => *(auk**)self;
+
+    internal static unsafe NativeHandle088* SetAsyPropertyDefinitions(
+      NativeHandle088* self,
+      FdoPropertyDefinitionCollection* lp)
+    {
+      *(FdoPropertyDefinitionCollection**)self = lp;
+      return self;
+    }
+
+    /// <summary>
+    /// Hands both the list view and the allocator view of the same object to imp, which lets imp
+    /// reach the nodes and free them.
+    /// </summary>
+    internal static unsafe void DestroyStdAulRange(std.aul* self)
+    {
+      imp((NativeBlob16Slot61*)self, (std.auq*)self);
+    }
+
+    internal static unsafe aun* GetAumPointer(NativeHandle073* self) => *(aun**)self;
+
+    internal static unsafe FdoIdentifierCollection* GetAumIdentifierCollection(NativeHandle073* self) => *(FdoIdentifierCollection**)self;
+
+    internal static unsafe NativeHandle073* ClearAumPointer(NativeHandle073* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    internal static unsafe void UnlinkStdAuoNode(
+      NativeBlob16Slot61* self,
+      NativeBlob72Slot01* _Ptr)
+    {
+    }
+
+    internal static unsafe NativeBlob16Slot61* AsStdAuoFromAul(std.aul* self) => (NativeBlob16Slot61*)self;
+
+    internal static unsafe NativeBlob16Slot61* ViewStdAulAsAuo(std.aul* self) => (NativeBlob16Slot61*)self;
+
+    internal static unsafe std.auq* AsStdAuqFromAul(std.aul* self) => (std.auq*)self;
+
+    internal static unsafe std.auq* AsStdAuqFromAus(std.aus* self) => (std.auq*)self;
+
+    /// <summary>
+    /// Stores the pointer that imw obtains from the allocator view into the object's first field,
+    /// overwriting whatever was there before.
+    /// </summary>
+    internal static unsafe void AssignStdAulFromAuq(std.aul* self)
+    {
+      *(long*)self = (long)imw((std.auq*)self);
+    }
+
+    internal static unsafe void CopyStdZcBase(CharBuffer* self, CharBuffer* _Right)
+    {
+    }
+
+    /// <summary>
+    /// Builds the new element through ing and returns result, so the call can be chained.
+    /// </summary>
+    internal static unsafe std.aut* ConstructStdAuiAt(std.aui* self, std.aut* result, std.auj* _Val)
+    {
+      ing((std.aul*)self, result, _Val);
+      return result;
+    }
+
+    internal static unsafe Allocator* ForwardStdZo(Allocator* _Arg) => _Arg;
+
+    internal static unsafe NativeBlob16Slot61* ForwardStdAuoNode(NativeBlob16Slot61* _Val) => _Val;
+
+    internal static unsafe NativeBlob16Slot61* ForwardStdAuoHead(NativeBlob16Slot61* _Val) => _Val;
+
+    internal static unsafe AllocatorHolder* ForwardStdZm(AllocatorHolder* _Val) => _Val;
+
+    internal static unsafe void CopyCharPointer(
+      char** _Obj,
+      char** source)
+    {
+      *(long*) _Obj = *(long*) source;
+    }
+
+    /// <summary>
+    /// Orders two buffers by inx; a result below zero means _Left sorts first. Equal buffers are
+    /// not less than each other, which keeps the ordering strict.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsStdZcLess(
+      std.aur* self,
+      CharBuffer* _Left,
+      CharBuffer* _Right)
+    {
+      return inx(_Left, _Right) < 0;
+    }
+
+    internal static unsafe std.aur* AsStdAurFromAul(std.aul* self) => (std.aur*)self;
+
+    /// <summary>
+    /// Allocates raw storage for _Count nodes of 72 bytes each, uninitialised. The bound check runs
+    /// before the multiply so _Count * 72 cannot wrap: 256204778801521550 * 72 is just under 2^64,
+    /// and anything larger goes to gmj instead.
+    /// </summary>
+    internal static unsafe NativeBlob72Slot01* AllocateStdAupNodes(std.auq* self, ulong _Count)
+    {
+      if (_Count > 256204778801521550UL)
+        gmj();
+      ulong num1 = _Count * 72UL;
+      void* num2;
+      // A zero count yields null without touching the allocator, so callers must accept a null
+      // block for an empty request.
+      if (num1 == 0UL)
+        num2 = null;
+      else if (num1 >= 4096UL)
+        num2 = (void*)gsr(num1);
+      else
+        num2 = (void*)@new(num1);
+      return (NativeBlob72Slot01*) num2;
+    }
+
+    internal static unsafe std.aur* AsStdAurFromAuv(std.auv* self) => (std.aur*)self;
+
+    internal static unsafe CharBuffer* ForwardStdZc(CharBuffer* _Arg) => _Arg;
+
+    internal static unsafe int* ForwardIntPointer(int* _Arg) => _Arg;
+
+    internal static unsafe std.auj* ForwardStdAuj(std.auj* _Arg) => _Arg;
+
+    internal static unsafe CharBuffer* AsStdZcFromAux(std.aux* _Val) => (CharBuffer*)_Val;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsStdZcOrderedBefore(
+      CharBuffer* _Left,
+      CharBuffer* _Right)
+    {
+      return inx(_Left, _Right) < 0;
+    }
+
+    /// <summary>
+    /// Stores the new pointer and hands back the old one, so the caller takes over responsibility
+    /// for whatever the slot used to hold.
+    /// </summary>
+    internal static unsafe NativeBlob72Slot01* ExchangeStdAupPointer(NativeBlob72Slot01** _Val, NativeBlob72Slot01** _New_val)
+    {
+        NativeBlob72Slot01* obj = *_Val;
+        *(long*) _Val = *(long*) _New_val;
+        return obj;
+    }
+
+    /// <summary>
+    /// Frees a single 72-byte node. This must only receive a node allocated through
+    /// AllocateStdAupNodes.
+    /// </summary>
+    internal static unsafe void DeallocateStdAupNode(
+      std.auq* _Al,
+      NativeBlob72Slot01* _Ptr)
+    {
+      delete((void*) _Ptr, 72UL);
+    }
+
+    internal static unsafe std.aur* ForwardStdAur(std.aur* _Arg) => _Arg;
+
+    internal static unsafe char** ForwardCharPointerRef(char** _Arg) => _Arg;
+
+    internal static unsafe void CopyStdAupPointer(
+      NativeBlob72Slot01** _Obj,
+      NativeBlob72Slot01** _Val)
+    {
+      *(long*) _Obj = *(long*) _Val;
+    }
+
+    /// <summary>
+    /// Must apply the same bound as AllocateStdAupNodes so that a size computed here always matches
+    /// a size that allocator would accept. For example 3 nodes gives 216 bytes.
+    /// </summary>
+    internal static ulong ComputeStdAupByteSize(ulong _Count)
+    {
+      if (_Count > 256204778801521550UL)
+        gmj();
+      return _Count * 72UL;
+    }
+
+    internal static unsafe NativeBlob8Slot17* InitStdAuyFromNode(
+      NativeBlob8Slot17* self,
+      NativeBlob72Slot01* node,
+      NativeBlob16Slot61* list)
+    {
+      *(NativeBlob72Slot01**) self = node;
+      return self;
+    }
+
+    internal static unsafe std.auz* InitStdAuzFromNode(
+      std.auz* self,
+      NativeBlob72Slot01* node,
+      NativeBlob16Slot61* list)
+    {
+      *(NativeBlob72Slot01**) self = node;
+      return self;
+    }
+
+    internal static unsafe NativeBlob8Slot34* InitStdAvaFromNode(
+      NativeBlob8Slot34* self,
+      NativeBlob72Slot01* _Pnode,
+      NativeBlob16Slot61* _Plist)
+    {
+      *(NativeBlob72Slot01**) self = _Pnode;
+      return self;
+    }
+
+    internal static unsafe std.auq* ForwardStdAuqAllocator(std.auq* self) => self;
+
+    internal static unsafe std.aux* ForwardStdAux(std.aux* _Val) => _Val;
+
+    internal static unsafe void ResetStdAupPointer(NativeBlob72Slot01** _Obj)
+    {
+    }
+
+    internal static unsafe NativeBlob72Slot01** ForwardStdAupPointerRef(NativeBlob72Slot01** _Val) => _Val;
+
+    internal static unsafe NativeBlob72Slot01** ForwardStdAupPointerArg(NativeBlob72Slot01** _Arg) => _Arg;
+
+    internal static unsafe CharBuffer* AsStdZcFromAuj(std.auj* _Val) => (CharBuffer*) _Val;
+
+    internal static unsafe void ReleaseStdAvgBuffer(NativeBlob16Slot44* self)
+    {
+      iop((std.ave*)self);
+    }
+
+    /// <summary>
+    /// Returns the same ceiling AllocateStdAupNodes enforces, so a container never reports a size
+    /// larger than the allocator will grant.
+    /// </summary>
+    internal static unsafe ulong GetStdAulMaxSize(std.aul* self)
+    {
+        return 256204778801521550UL;
+    }
+
+    internal static unsafe std.auq* ViewStdAulAsAuq(std.aul* self) => (std.auq*)self;
+
+    internal static unsafe ulong GetStdAuqMaxSize(std.auq* A_0) => 256204778801521550UL;
+
+    internal static unsafe std.auq* ViewStdAusAsAuq(std.aus* self) => (std.auq*)self;
+
+    internal static unsafe NativeBlob8Slot17* ForwardStdAuy(NativeBlob8Slot17* _Arg) => _Arg;
+
+    /// <summary>
+    /// Same exchange as ExchangeStdAupPointer, except the new value is read from an untyped slot.
+    /// </summary>
+    internal static unsafe NativeBlob72Slot01* ExchangeStdAupFromVoid(
+      NativeBlob72Slot01** _Val,
+      void** _New_val)
+    {
+        NativeBlob72Slot01* obj = *_Val;
+        *(long*) _Val = *(long*) _New_val;
+        return obj;
+    }
+
+    internal static unsafe NativeBlob72Slot01** ForwardStdAupPointerRefD(NativeBlob72Slot01** _Arg)
+    {
+      return _Arg;
+    }
+
+    internal static unsafe void CopyStdAupPointerFrom(
+      NativeBlob72Slot01** _Obj,
+      NativeBlob72Slot01** source)
+    {
+      *(long*) _Obj = *(long*) source;
+    }
+
+    internal static unsafe NativeBlob72Slot01** ForwardStdAupPointerRefG(NativeBlob72Slot01** _Arg)
+    {
+      return _Arg;
+    }
+
+    internal static unsafe CharBuffer* ForwardStdZcPointer(CharBuffer* _Arg) => _Arg;
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      bh.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      bh.__clr_placement_new_t A_2)
+    {
+    }
+
+    /// <summary>
+    /// Always yields null, so callers must handle the absence of a conflict reader.
+    /// </summary>
+    internal static unsafe FdoILockConflictReader* GetRollbackLockConflictReader(
+      ArcGISProRollbackLongTransactionCommand* self)
+    {
+      return null;
+    }
+
+    internal static unsafe void DisposeRollbackLongTransaction(FdoIRollbackLongTransaction* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// The transaction accessors for ahk hold no state: get always returns null and set is ignored.
+    /// </summary>
+    internal static unsafe FdoITransaction* GetAhkTransaction(ahk* self) => null;
+
+    internal static unsafe void SetAhkTransaction(
+      ahk* self,
+      FdoITransaction* value)
+    {
+    }
+
+    internal static unsafe void ResetAhkTransaction(ahk* self)
+    {
+    }
+
+    internal static unsafe void FinalizeAhkTransaction(ahk* self)
+    {
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      h.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      h.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void DisposeSchemaCapabilities(FdoISchemaCapabilities* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// The schema capability answers below are fixed constants and do not depend on the instance
+    /// passed in.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagF(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagG(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagH(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagI(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagJ(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagK(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagL(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagM(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagO(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagP(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagQ(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagR(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagS(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagT(ArcGISProSchemaCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagU(ArcGISProSchemaCapabilities* self) => true;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagV(ArcGISProSchemaCapabilities* self) => false;
+
+    /// <summary>
+    /// Returns the maximum name length for each schema element kind. -1 means no stated limit; this
+    /// applies to Datastore and to any kind not listed.
+    /// </summary>
+    internal static unsafe int GetSchemaElementNameLimit(
+      ArcGISProSchemaCapabilities* self,
+      FdoSchemaElementNameType name)
+    {
+      if (name == FdoSchemaElementNameType.FdoSchemaElementNameType_Datastore)
+        return -1;
+      if (name == FdoSchemaElementNameType.FdoSchemaElementNameType_Schema)
+        return 7;
+      if (name == FdoSchemaElementNameType.FdoSchemaElementNameType_Class)
+        return 162;
+      if (name == FdoSchemaElementNameType.FdoSchemaElementNameType_Property)
+        return 11;
+      // For Description, ~(-1) is 0, so the result there is 0 rather than -1.
+      int limit = -1;
+      if (name == FdoSchemaElementNameType.FdoSchemaElementNameType_Description)
+        limit = ~limit;
+      return limit;
+    }
+
+    /// <summary>
+    /// Returns the size limit for each data type, in bytes for fixed-width numbers. For example
+    /// Int16 is 2 and Double is 8, while String allows 2000 and Decimal 255. BLOB, CLOB and any
+    /// unlisted type return -1 for no stated limit.
+    /// </summary>
+    internal static unsafe long GetDataTypeMaxLength(
+      ArcGISProSchemaCapabilities* self,
+      FdoDataType dataType)
+    {
+      if (dataType == FdoDataType.FdoDataType_Boolean)
+        return 1L;
+      if (dataType == FdoDataType.FdoDataType_Byte)
+        return 1L;
+      if (dataType == FdoDataType.FdoDataType_DateTime)
+        return 24L;
+      if (dataType == FdoDataType.FdoDataType_Decimal)
+        return 255L;
+      if (dataType == FdoDataType.FdoDataType_Double)
+        return 8L;
+      if (dataType == FdoDataType.FdoDataType_Int16)
+        return 2L;
+      if (dataType == FdoDataType.FdoDataType_Int32)
+        return 4L;
+      if (dataType == FdoDataType.FdoDataType_Int64)
+        return 8L;
+      if (dataType == FdoDataType.FdoDataType_Single)
+        return 4L;
+      if (dataType == FdoDataType.FdoDataType_String)
+        return 2000L;
+      if (dataType == FdoDataType.FdoDataType_BLOB)
+        return -1L;
+      if (dataType == FdoDataType.FdoDataType_CLOB)
+        return -1L;
+      return -1L;
+    }
+
+    internal static unsafe int GetMaxNameLength(ArcGISProSchemaCapabilities* self) => 255 /*0xFF*/;
+
+    internal static unsafe int GetMaxIdentifierLength(ArcGISProSchemaCapabilities* self) => 255 /*0xFF*/;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SchemaCapabilityFlagC(ArcGISProSchemaCapabilities* self) => true;
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      ar.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      ar.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe NativeHandle015* ClearGmPointer(NativeHandle015* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    internal static unsafe la* GetKzHandle(NativeHandle020* self) => *(la**)self;
+
+    internal static unsafe FdoDataPropertyDefinition* GetKzDataPropertyDefinition(NativeHandle020* self) => *(FdoDataPropertyDefinition**)self;
+
+    internal static unsafe NativeHandle020* SetKzDataPropertyDefinition(
+      NativeHandle020* self,
+      FdoDataPropertyDefinition* lp)
+    {
+      *(FdoDataPropertyDefinition**)self = lp;
+      return self;
+    }
+
+    internal static unsafe FdoPropertyDefinition* GetLcPropertyDefinition(NativeHandle087* self) => *(FdoPropertyDefinition**)self;
+
+    internal static unsafe lh* GetLgHandle(NativeHandle031* self) => *(lh**)self;
+
+    internal static unsafe FdoFeatureClass* GetLgFeatureClass(NativeHandle031* self) => *(FdoFeatureClass**)self;
+
+    internal static unsafe FdoClassDefinition* GetGmClassDefinition(NativeHandle015* self) => *(FdoClassDefinition**)self;
+
+    internal static unsafe NativeHandle020* ClearKzPointer(NativeHandle020* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    internal static unsafe NativeHandle031* ClearLgPointer(NativeHandle031* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    internal static unsafe awj* GetAwiPointer(NativeHandle023* self) => *(awj**)self;
+
+    internal static unsafe NativeHandle023* SetAwiDataValueCollection(
+      NativeHandle023* self,
+      FdoDataValueCollection* lp)
+    {
+      *(FdoDataValueCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe awl* GetAwkPointer(NativeHandle092* self) => *(awl**)self;
+
+    internal static unsafe NativeHandle092* SetAwkConstraintList(
+      NativeHandle092* self,
+      FdoPropertyValueConstraintList* lp)
+    {
+      *(FdoPropertyValueConstraintList**)self = lp;
+      return self;
+    }
+
+    internal static unsafe FdoDataValue* GetAwmDataValue(NativeHandle022* self) => *(FdoDataValue**)self;
+
+    internal static unsafe NativeHandle022* SetAwmDataValue(
+      NativeHandle022* self,
+      FdoDataValue* lp)
+    {
+      *(FdoDataValue**)self = lp;
+      return self;
+    }
+
+    internal static unsafe awo* GetAwnPointer(NativeHandle093* self) => *(awo**)self;
+
+    internal static unsafe NativeHandle093* SetAwnConstraintRange(
+      NativeHandle093* self,
+      FdoPropertyValueConstraintRange* lp)
+    {
+      *(FdoPropertyValueConstraintRange**)self = lp;
+      return self;
+    }
+
+    internal static unsafe awq* GetAwpPointer(NativeHandle109* self) => *(awq**)self;
+
+    internal static unsafe NativeHandle109* SetAwpUniqueConstraints(
+      NativeHandle109* self,
+      FdoUniqueConstraintCollection* lp)
+    {
+      *(FdoUniqueConstraintCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe FdoPropertyValueConstraint* GetAwrPropertyValueConstraint(NativeHandle091* self) => *(FdoPropertyValueConstraint**)self;
+
+    internal static unsafe NativeHandle091* SetAwrPropertyValueConstraint(
+      NativeHandle091* self,
+      FdoPropertyValueConstraint* lp)
+    {
+      *(FdoPropertyValueConstraint**)self = lp;
+      return self;
+    }
+
+    internal static unsafe awt* GetAwsPointer(NativeHandle021* self) => *(awt**)self;
+
+    internal static unsafe NativeHandle021* SetAwsDataPropertyDefinitions(
+      NativeHandle021* self,
+      FdoDataPropertyDefinitionCollection* lp)
+    {
+      *(FdoDataPropertyDefinitionCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe awv* GetAwuPointer(NativeHandle038* self) => *(awv**)self;
+
+    internal static unsafe FdoGeometricPropertyDefinition* GetAwuGeometricPropertyDefinition(NativeHandle038* self) => *(FdoGeometricPropertyDefinition**)self;
+
+    internal static unsafe NativeHandle038* SetAwuGeometricPropertyDefinition(
+      NativeHandle038* self,
+      FdoGeometricPropertyDefinition* lp)
+    {
+      *(FdoGeometricPropertyDefinition**)self = lp;
+      return self;
+    }
+
+    internal static unsafe NativeHandle038* ClearAwuPointer(NativeHandle038* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    internal static unsafe aww* GetGlPointer(NativeHandle108* self) => *(aww**)self;
+
+    internal static unsafe FdoUniqueConstraint* GetGlUniqueConstraint(NativeHandle108* self) => *(FdoUniqueConstraint**)self;
+
+    internal static unsafe NativeHandle108* SetGlUniqueConstraint(
+      NativeHandle108* self,
+      FdoUniqueConstraint* lp)
+    {
+      *(FdoUniqueConstraint**)self = lp;
+      return self;
+    }
+
+    internal static unsafe FdoClassCapabilities* GetAlgClassCapabilities(NativeHandle013* self) => *(FdoClassCapabilities**)self;
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      bc.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      bc.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe FdoDataPropertyDefinitionCollection* GetAwsDataPropertyDefinitions(NativeHandle021* self) => *(FdoDataPropertyDefinitionCollection**)self;
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      k.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      k.__clr_placement_new_t A_2)
+    {
+    }
+
+    /// <summary>
+    /// Increments the string reference through jih. Each call must be matched by one
+    /// DisposeAggregateElement or Release call, or the string leaks or is freed early.
+    /// </summary>
+    internal static unsafe AggregateElement* AddRefAggregateElement(AggregateElement* self)
+    {
+      jih((FdoStringP*)self);
+      return self;
+    }
+
+    internal static unsafe NativeHandle048* SetAxoDataReader(NativeHandle048* self, FdoIDataReader* lp)
+    {
+      *(FdoIDataReader**)self = lp;
+      return self;
+    }
+
+    internal static unsafe axq* GetAxpPointer(NativeHandle095* self) => *(axq**)self;
+
+    internal static unsafe NativeHandle095* SetAxpPropertyDefinitions(
+      NativeHandle095* self,
+      FdoReadOnlyPropertyDefinitionCollection* lp)
+    {
+      *(FdoReadOnlyPropertyDefinitionCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe FdoIFeatureReader* GetAreFeatureReader(NativeHandle053* self) => *(FdoIFeatureReader**)self;
+
+    internal static unsafe NativeHandle053* ClearAreFeatureReader(NativeHandle053* self)
+    {
+      *(long*)self = 0L;
+      return self;
+    }
+
+    /// <summary>
+    /// The handle points 8 bytes past the start of its allocation, so the header is found by
+    /// stepping back 8 bytes. A null handle maps to null instead of wrapping to an address near the
+    /// top of memory.
+    /// </summary>
+    internal static unsafe axs* GetAxnHeaderAddress(RefCountedHandle* self)
+    {
+      ulong address = (ulong)(*(long*)self);
+      ulong header;
+      if (address != 0UL)
+        header = address - 8UL;
+      else
+        header = 0UL;
+      return (axs*)header;
+    }
+
+    internal static unsafe axr* GetAxnPointer(RefCountedHandle* self) => *(axr**)self;
+
+    /// <summary>
+    /// Drops one reference from the counted block. The count is the leading int of the block. A
+    /// null handle is ignored, and the block is freed through jju only when the count reaches
+    /// exactly zero. The handle itself is not cleared, so it must not be dereferenced after this
+    /// call.
+    /// </summary>
+    internal static unsafe void ReleaseAxnReference(RefCountedHandle* self)
+    {
+      axr* axrPtr = *(axr**)self;
+      if ((ulong) axrPtr == 0UL)
+        return;
+      *(int*)axrPtr = *(int*)axrPtr - 1;
+      int num = *(int*)axrPtr;
+      if (0 != num)
+        return;
+      // The 8 passed here matches the 8-byte header that GetAxnHeaderAddress steps back over.
+      jju((FdoArrayHelper.GenericArray*)axrPtr, 8);
+    }
+
+    internal static unsafe RefCountedHandle* SetAxnPointer(
+      RefCountedHandle* self,
+      axr* lp)
+    {
+      *(axr**)self = lp;
+      return self;
+    }
+
+    internal static unsafe axu* GetAxtPointer(NativeHandle052* self) => *(axu**)self;
+
+    internal static unsafe NativeHandle052* SetAxtExpressionCapabilities(
+      NativeHandle052* self,
+      FdoIExpressionCapabilities* lp)
+    {
+      *(FdoIExpressionCapabilities**)self = lp;
+      return self;
+    }
+
+    internal static unsafe axw* GetAxvPointer(NativeHandle070* self) => *(axw**)self;
+
+    internal static unsafe NativeHandle070* SetAxvSelect(
+      NativeHandle070* self,
+      FdoISelect* lp)
+    {
+      *(FdoISelect**)self = lp;
+      return self;
+    }
+
+    internal static unsafe axy* GetAxxPointer(NativeHandle029* self) => *(axy**)self;
+
+    internal static unsafe NativeHandle029* SetAxxExpressionCollection(
+      NativeHandle029* self,
+      FdoExpressionCollection* lp)
+    {
+      *(FdoExpressionCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe void AssignStdAsrElements(
+      std.asr* self,
+      AggregateElement** _Val)
+    {
+      izy(self, _Val);
+    }
+
+    internal static unsafe NativeHandle037* SetAmxFunctionDefinitions(NativeHandle037* self, FdoFunctionDefinitionCollection* lp)
+    {
+      *(FdoFunctionDefinitionCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe NativeHandle073* SetAumIdentifierCollection(
+      NativeHandle073* self,
+      FdoIdentifierCollection* lp)
+    {
+      *(FdoIdentifierCollection**)self = lp;
+      return self;
+    }
+
+    internal static unsafe axz* GetGhPointer(NativeHandle042* self) => *(axz**)self;
+
+    internal static unsafe FdoIConnection* GetGhConnection(NativeHandle042* self) => *(FdoIConnection**)self;
+
+    internal static unsafe NativeHandle042* SetGhConnection(
+      NativeHandle042* self,
+      FdoIConnection* lp)
+    {
+      *(FdoIConnection**)self = lp;
+      return self;
+    }
+
+    /// <summary>
+    /// True when the stored pointer is null.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsAggNull(NativeHandle035* self) => *(long*)self == 0L;
+
+    internal static unsafe void DisposeSelectAggregates(FdoISelectAggregates* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    internal static unsafe void DisposeBaseSelect(FdoIBaseSelect* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// Returns the count left after decrementing. When it reaches 0 the block is freed before
+    /// returning, so a caller seeing 0 must not touch self again.
+    /// </summary>
+    internal static unsafe int ReleaseAxrReference(axr* self)
+    {
+      *(int*)self = *(int*)self - 1;
+      int num = *(int*)self;
+      if (0 != num)
+        return num;
+      jju((FdoArrayHelper.GenericArray*)self, 8);
+      return 0;
+    }
+
+    /// <summary>
+    /// The increment is a plain read-modify-write with no interlocking, so calls on one block from
+    /// several threads can lose counts.
+    /// </summary>
+    internal static unsafe int AddRefAxrReference(axr* self)
+    {
+      *(int*)self = *(int*)self + 1;
+      return *(int*)self;
+    }
+
+    /// <summary>
+    /// As with ahk: get always returns null and set is ignored.
+    /// </summary>
+    internal static unsafe FdoITransaction* GetAhuTransaction(ahu* self) => null;
+
+    internal static unsafe void SetAhuTransaction(
+      ahu* self,
+      FdoITransaction* value)
+    {
+    }
+
+    internal static unsafe void ResetAhuTransaction(ahu* self)
+    {
+    }
+
+    internal static unsafe void FinalizeAhuTransaction(ahu* self)
+    {
+    }
+
+    internal static unsafe void DestroyAxrArray(axr* self)
+    {
+      jju((FdoArrayHelper.GenericArray*)self, 8);
+    }
+
+    internal static unsafe std.asv* ForwardStdAsv(std.asv* self) => self;
+
+    internal static unsafe AggregateElement** ForwardAggregateElementPointerRef(AggregateElement** _Arg) => _Arg;
+
+    internal static unsafe void ResetStdAsrRange(
+      std.asr* self,
+      AggregateElement** first,
+      AggregateElement** last)
+    {
+    }
+
+    /// <summary>
+    /// This ceiling matches the bound in AllocateAggregateElements; keep the two equal.
+    /// </summary>
+    internal static unsafe ulong GetStdAsrMaxSize(std.asr* self) => 2305843009213693951UL /*0x1FFFFFFFFFFFFFFF*/;
+
+    internal static unsafe std.asv* ViewStdAsrAsAsv(std.asr* self) => (std.asv*)self;
+
+    internal static unsafe ulong GetStdAsvMaxSize(std.asv* A_0) => 2305843009213693951UL /*0x1FFFFFFFFFFFFFFF*/;
+
+    internal static unsafe std.asv* ViewStdAswAsAsv(std.asw* self) => (std.asv*)self;
+
+    internal static unsafe void CopyAggregateElementPointer(
+      AggregateElement** _Obj,
+      AggregateElement** _Val)
+    {
+      *(long*) _Obj = *(long*) _Val;
+    }
+
+    internal static unsafe AggregateElement** AllocateAggregateElementsByRef(
+      std.asv* _Al,
+      ulong* _Count)
+    {
+      // Dereferences _Count, so it must not be null.
+      return AllocateAggregateElements(_Al, *_Count);
+    }
+
+    internal static unsafe AggregateElement** ForwardAggregateElementPtr(AggregateElement** _Ptr) => _Ptr;
+
+    internal static unsafe void CopyAggregateElementSlot(
+      std.asv* allocator,
+      AggregateElement** _Ptr,
+      AggregateElement** source)
+    {
+      *(long*) _Ptr = *(long*) source;
+    }
+
+    internal static unsafe AggregateElement** ReadAggregateElementIterator(AggregateElement*** _It) => *_It;
+
+    internal static unsafe void ResetStdAybBuffer(NativeBlob24Slot01* self)
+    {
+    }
+
+    /// <summary>
+    /// Allocates raw storage for _Count 8-byte pointer slots. 2305843009213693951 is
+    /// 0x1FFFFFFFFFFFFFFF, the largest count whose byte size (count * 8) still fits in 64 bits, so
+    /// the check keeps the multiply from overflowing.
+    /// </summary>
+    internal static unsafe AggregateElement** AllocateAggregateElements(
+      std.asv* self,
+      ulong _Count)
+    {
+      if (_Count > 2305843009213693951UL)
+        gmj();
+      ulong num1 = _Count * 8UL;
+      void* num2;
+      // Zero slots gives null, and sizes of 4096 bytes or more use gsr rather than @new. For
+      // example 600 slots is 4800 bytes and takes the gsr path, while 500 slots is 4000 bytes and
+      // takes @new.
+      if (num1 == 0UL)
+        num2 = null;
+      else if (num1 >= 4096UL)
+        num2 = (void*)gsr(num1);
+      else
+        num2 = (void*)@new(num1);
+      return (AggregateElement**) num2;
+    }
+
+    internal static unsafe AggregateElement** ForwardAggregateElementValue(AggregateElement** _Val) => _Val;
+
+    internal static unsafe AggregateElement** ForwardAggregateElementArg(AggregateElement** _Arg) => _Arg;
+
+    internal static unsafe AggregateElement** ReadAggregateElementsPointer(AggregateElement*** _Val) => *_Val;
+
+    /// <summary>
+    /// Same bound and 8-byte stride as AllocateAggregateElements. For example 5 elements gives 40
+    /// bytes.
+    /// </summary>
+    internal static ulong ComputeAggregateElementByteSize(ulong _Count)
+    {
+      if (_Count > 2305843009213693951UL)
+        gmj();
+      return _Count * 8UL;
+    }
+
+    internal static unsafe AggregateElement** ForwardAggregateElementRef(AggregateElement** _Arg) => _Arg;
+
+    internal static unsafe void CopyAggregateElementValue(
+      std.asv* allocator,
+      AggregateElement** _Ptr,
+      AggregateElement** source)
+    {
+      *(long*) _Ptr = *(long*) source;
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      ax.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      ax.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe FdoIFilterCapabilities* GetAymFilterCapabilities(NativeHandle054* self) => *(FdoIFilterCapabilities**)self;
+
+    internal static unsafe NativeHandle054* SetAymFilterCapabilities(
+      NativeHandle054* self,
+      FdoIFilterCapabilities* lp)
+    {
+      *(FdoIFilterCapabilities**)self = lp;
+      return self;
+    }
+
+    internal static unsafe void DisposeSelect(FdoISelect* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// As with ahk: get always returns null and set is ignored.
+    /// </summary>
+    internal static unsafe FdoITransaction* GetAhwTransaction(ahw* self) => null;
+
+    internal static unsafe void SetAhwTransaction(
+      ahw* self,
+      FdoITransaction* value)
+    {
+    }
+
+    internal static unsafe void ResetAhwTransaction(ahw* self)
+    {
+    }
+
+    internal static unsafe void FinalizeAhwTransaction(ahw* self)
+    {
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      ae.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      ae.__clr_placement_new_t A_2)
+    {
+    }
+
+    /// <summary>
+    /// Always reports the capability as supported.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool SupportsSpatialContextFlag(ArcGISProSpatialContext* self) => true;
+
+    internal static unsafe FdoIEnvelope* GetAywEnvelope(NativeHandle051* self) => *(FdoIEnvelope**)self;
+
+    internal static unsafe NativeHandle051* SetAywEnvelope(
+      NativeHandle051* self,
+      FdoIEnvelope* lp)
+    {
+      *(FdoIEnvelope**)self = lp;
+      return self;
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      n.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      n.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void DisposeSpatialContextReader(FdoISpatialContextReader* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// Always reports that another record is available after advancing through jek, so callers
+    /// cannot rely on this return value to detect the end.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AdvanceSpatialContextReader(ArcGISProSpatialContextReader* self)
+    {
+      jek(self);
+      return true;
+    }
+
+    internal static unsafe void* PlacementNew(
+      ulong size,
+      void* _Where,
+      i.__clr_placement_new_t tag)
+    {
+      return _Where;
+    }
+
+    internal static unsafe void delete(
+      void* A_0,
+      void* A_1,
+      i.__clr_placement_new_t A_2)
+    {
+    }
+
+    internal static unsafe void DisposeTopologyCapabilities(FdoITopologyCapabilities* self)
+    {
+      jim((FdoIDisposable*)self);
+    }
+
+    /// <summary>
+    /// Topology capability answers are fixed false.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool TopologyCapabilityFlagA(ArcGISProTopologyCapabilities* self) => false;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool TopologyCapabilityFlagB(ArcGISProTopologyCapabilities* self) => false;
+}
