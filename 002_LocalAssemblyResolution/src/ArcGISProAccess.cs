@@ -14,6 +14,26 @@ public class ArcGISProAccess : IDisposable
     private readonly Dictionary<string, List<ArcGIS.Core.Data.Feature>> mFeaturesInsertedDict;
     private readonly Dictionary<string, ArcGISProQueryTranslator> mReaderQueryTranslatorDict;
 
+    private ArcGISProAccess()
+    {
+        this.mConnectionGeodatabaseDict = new Dictionary<string, ArcGIS.Core.Data.Geodatabase>();
+        this.mReaderRowCursorDict = new Dictionary<string, ArcGIS.Core.Data.RowCursor>();
+        this.mFeaturesInsertedDict = new Dictionary<string, List<ArcGIS.Core.Data.Feature>>();
+        this.mReaderQueryTranslatorDict = new Dictionary<string, ArcGISProQueryTranslator>();
+    }
+
+    /// <summary>
+    /// The single instance, made on the first call.
+    /// </summary>
+    public static ArcGISProAccess GetInstance()
+    {
+        if (mAccess == null)
+        {
+            mAccess = new ArcGISProAccess();
+        }
+        return mAccess;
+    }
+
     private void Cleanup()
     {
     }

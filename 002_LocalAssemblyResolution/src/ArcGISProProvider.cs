@@ -136,6 +136,35 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
     }
 
     /// <summary>
+    /// Writes X and Y, then Z when the builder has Z, then M when it has M, into consecutive
+    /// doubles at dest.
+    /// </summary>
+    private unsafe void GetDirectPosition(double x, double y, double z, double m, double* dest)
+    {
+        *dest++ = x;
+        *dest++ = y;
+        if (mHasZ)
+        {
+            *dest++ = z;
+        }
+        if (mHasM)
+        {
+            *dest = m;
+        }
+    }
+
+    /// <summary>
+    /// Releases what the builder holds: the WKB buffer and the geometry factory.
+    /// </summary>
+    private unsafe void ldx()
+    {
+        Module1.jij(mWkbBuffer);
+        mWkbBuffer = null;
+        Module1.jim((FdoIDisposable*)mFgfFactory);
+        mFgfFactory = null;
+    }
+
+    /// <summary>
     /// Evaluates a cubic Bezier at t using the Bernstein weights (1-t)^3, 3t(1-t)^2, 3t^2(1-t) and
     /// t^3, which sum to 1. For t = 0.5 the weights are 0.125, 0.375, 0.375 and 0.125, giving the
     /// midpoint of the curve. coeff must hold at least four control points, and only the first four

@@ -8,6 +8,15 @@ internal partial class ArcGISProSchemaCollectionBuilder : IDisposable
     private unsafe ArcGISProConnection* mConnection;
 
     /// <summary>
+    /// Drops the references. The geodatabase belongs to ArcGISProAccess and is not disposed here.
+    /// </summary>
+    private unsafe void kww()
+    {
+        this.mGeodatabase = null;
+        this.mConnection = null;
+    }
+
+    /// <summary>
     /// Cleanup through kww runs only when disposing; Dispose(false) does nothing.
     /// </summary>
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

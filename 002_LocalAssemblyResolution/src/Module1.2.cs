@@ -220,14 +220,14 @@ internal static unsafe void delete(void* _Ptr, void* _Where, d.__clr_placement_n
 /// </summary>
 internal static unsafe ArcGISProAssemblyLoader* RegisterAssemblyResolver(ArcGISProAssemblyLoader* p)
 {
-        d.LocalAssemblyReslover.AddResolver();
+        LocalAssemblyResolution.LocalAssemblyReslover.AddResolver();
         return p;
 }
 
 
 internal static unsafe void UnregisterAssemblyResolver(ArcGISProAssemblyLoader* p)
 {
-        d.LocalAssemblyReslover.RemoveResolver();
+        LocalAssemblyResolution.LocalAssemblyReslover.RemoveResolver();
 }
 
 /// <summary>
@@ -236,13 +236,13 @@ internal static unsafe void UnregisterAssemblyResolver(ArcGISProAssemblyLoader* 
 /// </summary>
 internal static unsafe void RegisterResolverAtExit()
 {
-        d.LocalAssemblyReslover.AddResolver();
+        LocalAssemblyResolution.LocalAssemblyReslover.AddResolver();
         _atexit_m_appdomain(((delegate*<void>)(delegate*<void>)&RemoveResolverOnExit));
 }
 
 internal static unsafe void RemoveResolverOnExit()
 {
-        d.LocalAssemblyReslover.RemoveResolver();
+        LocalAssemblyResolution.LocalAssemblyReslover.RemoveResolver();
 }
 
 
@@ -1264,6 +1264,104 @@ internal static unsafe FdoIGeometryCapabilities* CreateGeometryCapabilities(ArcG
         }
 
         return (FdoIGeometryCapabilities*)@return;
+}
+
+/// <summary>
+/// Zeroes a new disposable object and sets its reference count at 8 to 1, since a new object is
+/// owned by its creator.
+/// </summary>
+internal static unsafe void* InitDisposable(void* p, int size)
+{
+        for (int i = 0; i < size; i++)
+        {
+                ((byte*)p)[i] = 0;
+        }
+        *(int*)((byte*)p + 8) = 1;
+        return p;
+}
+
+internal static unsafe ArcGISProConnectionCapabilities* gyv(ArcGISProConnectionCapabilities* p, ArcGISProConnection* connection)
+{
+        InitDisposable(p, 24);
+        *(ArcGISProConnection**)((byte*)p + 16) = connection;
+        return p;
+}
+
+internal static unsafe ArcGISProSchemaCapabilities* itw(ArcGISProSchemaCapabilities* p)
+{
+        return (ArcGISProSchemaCapabilities*)InitDisposable(p, 16);
+}
+
+internal static unsafe ArcGISProCommandCapabilities* gjv(ArcGISProCommandCapabilities* p)
+{
+        return (ArcGISProCommandCapabilities*)InitDisposable(p, 16);
+}
+
+internal static unsafe ArcGISProFilterCapabilities* hxi(ArcGISProFilterCapabilities* p)
+{
+        return (ArcGISProFilterCapabilities*)InitDisposable(p, 16);
+}
+
+/// <summary>
+/// The function collection pointer at 16 starts null.
+/// </summary>
+internal static unsafe ArcGISProExpressionCapabilities* hnr(ArcGISProExpressionCapabilities* p)
+{
+        return (ArcGISProExpressionCapabilities*)InitDisposable(p, 24);
+}
+
+internal static unsafe ArcGISProRasterCapabilities* ijm(ArcGISProRasterCapabilities* p)
+{
+        return (ArcGISProRasterCapabilities*)InitDisposable(p, 16);
+}
+
+internal static unsafe ArcGISProTopologyCapabilities* jem(ArcGISProTopologyCapabilities* p)
+{
+        return (ArcGISProTopologyCapabilities*)InitDisposable(p, 16);
+}
+
+internal static unsafe ArcGISProGeometryCapabilities* hzl(ArcGISProGeometryCapabilities* p)
+{
+        return (ArcGISProGeometryCapabilities*)InitDisposable(p, 16);
+}
+
+/// <summary>
+/// Releases one reference; null does nothing. The object is freed when its count reaches 0.
+/// </summary>
+internal static unsafe void jim(FdoIDisposable* p)
+{
+        if (p != null && --*(int*)((byte*)p + 8) == 0)
+        {
+                delete(p, 0);
+        }
+}
+
+/// <summary>
+/// The connection string of a connection and the id of a reader: the null-terminated string that
+/// the native object points to at 16.
+/// </summary>
+internal static unsafe char* guz(ArcGISProConnection* connection)
+{
+        return *(char**)((byte*)connection + 16);
+}
+
+internal static unsafe char* iks(ArcGISProReader* reader)
+{
+        return *(char**)((byte*)reader + 16);
+}
+
+/// <summary>
+/// Enter and leave the lock of the connection's geodatabase work, so that work on one connection
+/// runs one call at a time.
+/// </summary>
+internal static unsafe void gvo(ArcGISProConnection* connection)
+{
+        System.Threading.Monitor.Enter(ArcGISProAccess.GetInstance().GetGeodatabase(connection));
+}
+
+internal static unsafe void gvg(ArcGISProConnection* connection)
+{
+        System.Threading.Monitor.Exit(ArcGISProAccess.GetInstance().GetGeodatabase(connection));
 }
 
 /// <summary>

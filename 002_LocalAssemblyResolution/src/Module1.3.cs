@@ -1,13 +1,5 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Extern declaration with no managed body: the sized delete is resolved in native code, so
-    /// nothing in this class can change what it frees.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
     internal static unsafe Allocator* ReturnAllocatorPointer(Allocator* _Arg)
     {
         return _Arg;

@@ -108,6 +108,19 @@ internal partial class Module1
         __ehvec_dtor(ptr, size, (ulong)count, destructor);
     }
 
+    /// <summary>
+    /// Runs the destructor on each of count elements of size bytes, last first.
+    /// </summary>
+    [SecurityCritical]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal unsafe static void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+    {
+        for (ulong index = count; index > 0; index--)
+        {
+            destructor((byte*)ptr + (index - 1) * size);
+        }
+    }
+
     internal static void ThrowNestedException(Exception innerException, Exception nestedException)
     {
         // Both exceptions are kept: the one that stopped the load, and the one raised while
@@ -303,6 +316,53 @@ internal partial class Module1
         FreeGcHandle((NativeHandleCell*)e);
     }
 
+    /// <summary>
+    /// The module's start, run when the module is first used: it initializes the module with a
+    /// LanguageSupport cell that holds the load failure message.
+    /// </summary>
+    [ModuleInitializer]
+    [SecurityCritical]
+    internal unsafe static void StartModule()
+    {
+        LanguageSupport languageSupport;
+        AllocateHandleSlot(&languageSupport);
+        try
+        {
+            InitializeNativeModule(&languageSupport);
+        }
+        finally
+        {
+            FreeHandleSlot(&languageSupport);
+        }
+    }
+
+    /// <summary>
+    /// The process's and then the app domain's initialization. The domain's step registers the
+    /// assembly resolver, and its removal runs with the domain's exit list.
+    /// </summary>
+    [DebuggerStepThrough]
+    [SecurityCritical]
+    internal unsafe static void jhd(LanguageSupport* e)
+    {
+        SetLoadFailureMessage((NativeHandleCell*)e, "The C++ module failed to load during process initialization.\n");
+        _initatexit_m();
+        SetLoadFailureMessage((NativeHandleCell*)e, "The C++ module failed to load during appdomain initialization.\n");
+        _initatexit_app_domain();
+        RegisterResolverAtExit();
+        // OnDomainUnload acts only once the domain is initialized.
+        ExitHandlerCount = 1;
+        RegisterUnloadEvents(e);
+    }
+
+    /// <summary>
+    /// The last domain has gone, so the per-process exit work runs.
+    /// </summary>
+    [SecurityCritical]
+    internal unsafe static void jhg()
+    {
+        OnProcessExit(null);
+    }
+
     [DebuggerStepThrough]
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -410,6 +470,38 @@ internal partial class Module1
     {
         StoredHandle = null;
         jhs(value);
+    }
+
+    /// <summary>
+    /// The lock object: jht reads it from the handle in StoredHandle (null when there is none), jhs
+    /// stores it, allocating the handle when there is none, and jhu frees the handle.
+    /// </summary>
+    [SecurityCritical]
+    internal unsafe static object jht()
+    {
+        ValueType handle = GetStoredValue();
+        return handle == null ? null : ((GCHandle)handle).Target;
+    }
+
+    [SecurityCritical]
+    internal unsafe static void jhs(object value)
+    {
+        if (StoredHandle == null)
+        {
+            StoredHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+        }
+        else
+        {
+            GCHandle handle = GCHandle.FromIntPtr(new IntPtr(StoredHandle));
+            handle.Target = value;
+        }
+    }
+
+    [SecurityCritical]
+    internal unsafe static void jhu()
+    {
+        GCHandle.FromIntPtr(new IntPtr(StoredHandle)).Free();
+        StoredHandle = null;
     }
 
     [SecurityCritical]
@@ -548,6 +640,76 @@ internal partial class Module1
             __exit_list_size_app_domain = 32uL;
         }
         return 1;
+    }
+
+    /// <summary>
+    /// Appends func, encoded, to the app domain's exit list, doubling the block when it is full.
+    /// Returns 0 on success.
+    /// </summary>
+    [SecurityCritical]
+    [DebuggerStepThrough]
+    internal unsafe static int _atexit_m_appdomain(delegate*<void> func)
+    {
+        bool locked = TryEnterLock();
+        try
+        {
+            delegate*<void>* begin = (delegate*<void>*)DecodePointer(__onexitbegin_app_domain);
+            delegate*<void>* end = (delegate*<void>*)DecodePointer(__onexitend_app_domain);
+            ulong count = (ulong)(end - begin);
+            if (count == __exit_list_size_app_domain)
+            {
+                __exit_list_size_app_domain *= 2;
+                begin = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(__exit_list_size_app_domain * 8)).ToPointer();
+                end = begin + count;
+                __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(begin);
+            }
+            *end = (delegate*<void>)EncodePointer(func);
+            __onexitend_app_domain = (delegate*<void>*)EncodePointer(end + 1);
+        }
+        finally
+        {
+            if (locked)
+            {
+                TryExitLock();
+            }
+        }
+        return 0;
+    }
+
+    [SecurityCritical]
+    internal unsafe static void _app_exit_callback()
+    {
+        RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
+    }
+
+    [SecurityCritical]
+    internal unsafe static void _exit_callback()
+    {
+        RunExitList(ref AtExitBegin, ref AtExitEnd, ref AtExitSize);
+    }
+
+    /// <summary>
+    /// When the list exists, calls its entries last first, each once, frees the block, resets the
+    /// list and releases the lock object reference that the list's initialization took.
+    /// </summary>
+    [SecurityCritical]
+    internal unsafe static void RunExitList(ref delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd, ref ulong size)
+    {
+        if (encodedBegin == null)
+        {
+            return;
+        }
+        delegate*<void>* begin = (delegate*<void>*)DecodePointer(encodedBegin);
+        delegate*<void>* end = (delegate*<void>*)DecodePointer(encodedEnd);
+        encodedBegin = null;
+        encodedEnd = null;
+        size = 0;
+        for (delegate*<void>* entry = end - 1; entry >= begin; entry--)
+        {
+            ((delegate*<void>)DecodePointer(*entry))();
+        }
+        Marshal.FreeHGlobal((IntPtr)begin);
+        ReleaseLockObject();
     }
 
     [DebuggerStepThrough]
