@@ -61,8 +61,8 @@ namespace UpdateRefs
                     // Detecting the encoding from the byte order mark lets the rewrite keep the
                     // file's original encoding.
                     StreamReader streamReader = new StreamReader(file, true);
-                    Encoding fileEnc = streamReader.CurrentEncoding;
                     string content = streamReader.ReadToEnd();
+                    Encoding fileEnc = streamReader.CurrentEncoding;
                     streamReader.Close();
 
                     if (content.IndexOf(str) >= 0)
