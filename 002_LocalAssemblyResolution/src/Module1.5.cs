@@ -653,18 +653,18 @@ internal partial class Module1
         bool locked = TryEnterLock();
         try
         {
-            delegate*<void>* begin = (delegate*<void>*)DecodePointer(__onexitbegin_app_domain);
-            delegate*<void>* end = (delegate*<void>*)DecodePointer(__onexitend_app_domain);
+            void** begin = (void**)DecodePointer(__onexitbegin_app_domain);
+            void** end = (void**)DecodePointer(__onexitend_app_domain);
             ulong count = (ulong)(end - begin);
             if (count == __exit_list_size_app_domain)
             {
                 __exit_list_size_app_domain *= 2;
-                begin = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(__exit_list_size_app_domain * 8)).ToPointer();
+                begin = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(__exit_list_size_app_domain * 8)).ToPointer();
                 end = begin + count;
-                __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(begin);
+                __onexitbegin_app_domain = EncodePointer(begin);
             }
-            *end = (delegate*<void>)EncodePointer(func);
-            __onexitend_app_domain = (delegate*<void>*)EncodePointer(end + 1);
+            *end = EncodePointer(func);
+            __onexitend_app_domain = EncodePointer(end + 1);
         }
         finally
         {
@@ -693,18 +693,18 @@ internal partial class Module1
     /// list and releases the lock object reference that the list's initialization took.
     /// </summary>
     [SecurityCritical]
-    internal unsafe static void RunExitList(ref delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd, ref ulong size)
+    internal unsafe static void RunExitList(ref void* encodedBegin, ref void* encodedEnd, ref ulong size)
     {
         if (encodedBegin == null)
         {
             return;
         }
-        delegate*<void>* begin = (delegate*<void>*)DecodePointer(encodedBegin);
-        delegate*<void>* end = (delegate*<void>*)DecodePointer(encodedEnd);
+        void** begin = (void**)DecodePointer(encodedBegin);
+        void** end = (void**)DecodePointer(encodedEnd);
         encodedBegin = null;
         encodedEnd = null;
         size = 0;
-        for (delegate*<void>* entry = end - 1; entry >= begin; entry--)
+        for (void** entry = end - 1; entry >= begin; entry--)
         {
             ((delegate*<void>)DecodePointer(*entry))();
         }

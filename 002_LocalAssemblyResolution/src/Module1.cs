@@ -1469,10 +1469,11 @@ internal partial class Module1
 	/// <summary>
 	/// Bounds a table of parameterless function pointers together with __onexitbegin_app_domain.
 	/// Any walk over the table must stop before this address. A call through delegate*&lt;void&gt;
-	/// does not check its target, so every slot walked must hold a callable function.
+	/// does not check its target, so every slot walked must hold a callable function. The exit
+	/// lists' ends are typed void*, since Mono cannot compile a field of type delegate*&lt;void&gt;*.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void* __onexitend_app_domain;
 
 	[FixedAddressValueType]
 	internal static unsafe void* ActiveBuffer;
@@ -1484,7 +1485,7 @@ internal partial class Module1
 	internal static ulong __exit_list_size_app_domain;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void* __onexitbegin_app_domain;
 
 	[FixedAddressValueType]
 	internal static unsafe void* StoredHandle;
@@ -1502,10 +1503,10 @@ internal partial class Module1
 	internal static int ExitHandlerCount;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* AtExitBegin;
+	internal static unsafe void* AtExitBegin;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* AtExitEnd;
+	internal static unsafe void* AtExitEnd;
 
 	[FixedAddressValueType]
 	internal static ulong AtExitSize;
