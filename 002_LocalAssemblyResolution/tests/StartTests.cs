@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using LocalAssemblyResolution;
 using Microsoft.Win32;
 using Xunit;
 
@@ -19,7 +18,7 @@ namespace ArcGISProProvider.Tests
         }
 
         [Fact]
-        public void AMissingVersionIsReported()
+        public void TheResolverReportsAMissingVersion()
         {
             ProviderHost.Start();
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\ESRI\\ArcGISPro", true))
@@ -27,7 +26,7 @@ namespace ArcGISProProvider.Tests
                 key.DeleteValue("Version");
                 try
                 {
-                    InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => LocalAssemblyReslover.GetArcGISInstallDirFromReg());
+                    InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Assembly.Load("NotInstalled"));
                     Assert.Equal("Version of ArcGIS Pro cannot be determined. Please check your registry for HKLM\\ArcGISPro\\Version", e.Message);
                 }
                 finally
