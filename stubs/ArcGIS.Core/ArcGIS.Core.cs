@@ -87,17 +87,13 @@ namespace ArcGIS.Core.Data
         }
 
         /// <summary>
-        /// Adds a child of parent. Names are unique, and a geodatabase without versioning has none.
+        /// Adds a child of parent; a geodatabase without versioning has none.
         /// </summary>
         public Version CreateVersion(VersionDescription description, Version parent)
         {
             if (!mSupported)
             {
                 throw new NotSupportedException("This geodatabase does not support versioning.");
-            }
-            if (mVersions.Any(v => v.GetName() == description.Name))
-            {
-                throw new ArgumentException("A version named " + description.Name + " exists already.");
             }
             Version version = new Version(description.Name, parent);
             mVersions.Add(version);
