@@ -1292,14 +1292,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Always reports that another record is available after advancing through jek, so callers
-    /// cannot rely on this return value to detect the end.
+    /// Advances through jek and reports whether it found another record.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AdvanceSpatialContextReader(ArcGISProSpatialContextReader* self)
     {
-      jek(self);
-      return true;
+      return jek(self);
     }
 
     internal static unsafe void* PlacementNew(

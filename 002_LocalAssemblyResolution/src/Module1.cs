@@ -1400,7 +1400,8 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jek(ArcGISProSpatialContextReader* p0);
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static extern unsafe bool jek(ArcGISProSpatialContextReader* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
