@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using LocalAssemblyResolution;
 using Microsoft.Win32;
 using Xunit;
 
@@ -18,7 +19,7 @@ namespace ArcGISProProvider.Tests
         }
 
         [Fact]
-        public void TheResolverReportsAMissingVersion()
+        public void AMissingVersionIsReported()
         {
             ProviderHost.Start();
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\ESRI\\ArcGISPro", true))
@@ -26,7 +27,7 @@ namespace ArcGISProProvider.Tests
                 key.DeleteValue("Version");
                 try
                 {
-                    InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => Assembly.Load("NotInstalled"));
+                    InvalidOperationException e = Assert.Throws<InvalidOperationException>(() => LocalAssemblyReslover.GetArcGISInstallDirFromReg());
                     Assert.Equal("Version of ArcGIS Pro cannot be determined. Please check your registry for HKLM\\ArcGISPro\\Version", e.Message);
                 }
                 finally

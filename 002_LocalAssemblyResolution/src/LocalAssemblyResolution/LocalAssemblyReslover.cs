@@ -23,17 +23,19 @@ namespace LocalAssemblyResolution
         
         public static string GetArcGISInstallDirFromReg()
         {
-            Microsoft.Win32.RegistryKey registryKey;
+            Microsoft.Win32.RegistryKey registryKey = null;
             string @string;
             try
             {
                 // The 64-bit view is set explicitly. HKLM is tried first, then HKCU.
                 Microsoft.Win32.RegistryKey registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64);
                 registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                registryKey2.Close();
                 if (null == registryKey)
                 {
                     registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.CurrentUser, Microsoft.Win32.RegistryView.Registry64);
                     registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                    registryKey2.Close();
                     if (null == registryKey)
                     {
                         throw new System.InvalidOperationException("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir");
@@ -65,6 +67,13 @@ namespace LocalAssemblyResolution
             catch (Exception innerException)
             {
                 throw new Exception("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir", innerException);
+            }
+            finally
+            {
+                if (null != registryKey)
+                {
+                    registryKey.Close();
+                }
             }
             return @string;
         }
@@ -102,8 +111,16 @@ namespace LocalAssemblyResolution
             }
             string text2 = text + ".dll";
             int num = 0;
-            // A failed registry lookup throws out of this handler instead of returning null.
-            string[] locations = getLocations();
+            // A failed registry lookup leaves the assembly to the runtime's other probing.
+            string[] locations;
+            try
+            {
+                locations = getLocations();
+            }
+            catch (Exception)
+            {
+                return null;
+            }
             while (num < locations.Length)
             {
                 string text4 = locations[num];
