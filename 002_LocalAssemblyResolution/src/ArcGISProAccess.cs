@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Keeps geodatabases per connection and cursors and translators per reader. Each key is a string
-/// copied from the native object: guz for connections, iks for readers.
+/// copied from the native object: GetConnectionString for connections, GetReaderId for readers.
 /// </summary>
 public class ArcGISProAccess : IDisposable
 {
@@ -42,7 +42,7 @@ public class ArcGISProAccess : IDisposable
     {
         // new string copies the native characters, so the key does not depend on the native buffer
         // afterwards.
-        string key = new string(Module1.guz(connection));
+        string key = new string(Module1.GetConnectionString(connection));
         if (this.mConnectionGeodatabaseDict.ContainsKey(key))
         {
             ArcGIS.Core.Data.Geodatabase result = this.mConnectionGeodatabaseDict[key];
@@ -54,19 +54,19 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe void SetGeoDatabase(ArcGISProConnection* connection, ArcGIS.Core.Data.Geodatabase newGeodatabase)
     {
-        string text = new string(Module1.guz(connection));
+        string text = new string(Module1.GetConnectionString(connection));
         // Removing first lets this replace an existing entry; Dictionary.Add throws on a duplicate
         // key.
         if (this.mConnectionGeodatabaseDict.ContainsKey(text))
         {
             this.mConnectionGeodatabaseDict.Remove(text);
         }
-        this.mConnectionGeodatabaseDict.Add(new string(Module1.guz(connection)), newGeodatabase);
+        this.mConnectionGeodatabaseDict.Add(new string(Module1.GetConnectionString(connection)), newGeodatabase);
     }
     
     public unsafe void CloseGDB(ArcGISProConnection* connection)
     {
-        string key = new string(Module1.guz(connection));
+        string key = new string(Module1.GetConnectionString(connection));
         if (this.mConnectionGeodatabaseDict.ContainsKey(key))
         {
             // The geodatabase is disposed before its entry is removed. A stored null is simply
@@ -83,7 +83,7 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe ArcGIS.Core.Data.RowCursor GetRowCursor(ArcGISProReader* reader)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         if (this.mReaderRowCursorDict.ContainsKey(key))
         {
             ArcGIS.Core.Data.RowCursor result = this.mReaderRowCursorDict[key];
@@ -95,7 +95,7 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe void SetRowCursor(ArcGISProReader* reader, ArcGIS.Core.Data.RowCursor rowCursor)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         // There is no removal first, so setting a second cursor for the same reader throws
         // ArgumentException. CloseRowCursor has to run before it.
         this.mReaderRowCursorDict.Add(key, rowCursor);
@@ -103,7 +103,7 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe void CloseRowCursor(ArcGISProReader* reader)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         if (this.mReaderRowCursorDict.ContainsKey(key))
         {
             // Only the map entry is removed here; this method does not dispose the cursor.
@@ -114,7 +114,7 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe ArcGISProQueryTranslator GetQueryTranslator(ArcGISProReader* reader)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         if (this.mReaderQueryTranslatorDict.ContainsKey(key))
         {
             ArcGISProQueryTranslator result = this.mReaderQueryTranslatorDict[key];
@@ -126,14 +126,14 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe void SetQueryTranslator(ArcGISProReader* reader, ArcGISProQueryTranslator queryTranslator)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         // Like SetRowCursor, this throws if the reader already has a translator.
         this.mReaderQueryTranslatorDict.Add(key, queryTranslator);
     }
     
     public unsafe void CloseQueryTranslator(ArcGISProReader* reader)
     {
-        string key = new string(Module1.iks(reader));
+        string key = new string(Module1.GetReaderId(reader));
         if (this.mReaderQueryTranslatorDict.ContainsKey(key))
         {
             this.mReaderQueryTranslatorDict.Remove(key);

@@ -104,7 +104,7 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
 
     public unsafe ArcGISProFdoGeometryBuilder()
     {
-        mFgfFactory = Module1.jke();
+        mFgfFactory = Module1.GetFgfGeometryFactory();
         mWkbBuffer = null;
         mWkbBufferLen = 0;
     }
@@ -121,8 +121,8 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
             void* ptr = (void*)mWkbBuffer;
             // The old block is released before the new one is allocated, so pointers taken from an
             // earlier call must not be used after a larger request.
-            Module1.jij(ptr);
-            mWkbBuffer = (byte*)Module1.jjd((ulong)size);
+            Module1.FreeBlock(ptr);
+            mWkbBuffer = (byte*)Module1.AllocateBlock((ulong)size);
             mWkbBufferLen = size;
         }
         return mWkbBuffer;
@@ -156,11 +156,11 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
     /// <summary>
     /// Releases what the builder holds: the WKB buffer and the geometry factory.
     /// </summary>
-    private unsafe void ldx()
+    private unsafe void ReleaseResources()
     {
-        Module1.jij(mWkbBuffer);
+        Module1.FreeBlock(mWkbBuffer);
         mWkbBuffer = null;
-        Module1.jim((FdoIDisposable*)mFgfFactory);
+        Module1.ReleaseDisposableReference((FdoIDisposable*)mFgfFactory);
         mFgfFactory = null;
     }
 
@@ -201,7 +201,7 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
     {
         if (disposing)
         {
-            ldx();
+            ReleaseResources();
         }
     }
 
@@ -272,7 +272,7 @@ internal struct RefCountedHandle
             if (0 == refCount)
             {
                 FdoArrayHelper.GenericArray* array = (FdoArrayHelper.GenericArray*)ptr;
-                Module1.jju(array, 8);
+                Module1.FreeGenericArray(array, 8);
             }
         }
     }

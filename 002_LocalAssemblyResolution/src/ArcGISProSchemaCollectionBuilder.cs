@@ -10,20 +10,20 @@ internal partial class ArcGISProSchemaCollectionBuilder : IDisposable
     /// <summary>
     /// Drops the references. The geodatabase belongs to ArcGISProAccess and is not disposed here.
     /// </summary>
-    private unsafe void kww()
+    private unsafe void Cleanup()
     {
         this.mGeodatabase = null;
         this.mConnection = null;
     }
 
     /// <summary>
-    /// Cleanup through kww runs only when disposing; Dispose(false) does nothing.
+    /// Cleanup runs only when disposing; Dispose(false) does nothing.
     /// </summary>
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
         if (disposing)
         {
-            this.kww();
+            this.Cleanup();
         }
     }
     

@@ -2,7 +2,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The layout is fixed at 24 bytes to match the native object. Destroy passes the pointer to jii.
+/// The layout is fixed at 24 bytes to match the native object. Destroy passes the pointer to
+/// DestroyFdoStringP.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
@@ -13,7 +14,7 @@ internal struct FdoStringP
     [SpecialName]
     public static unsafe void Destroy(FdoStringP* pointer)
     {
-        Module1.jii(pointer);
+        Module1.DestroyFdoStringP(pointer);
     }
     
     [StructLayout(LayoutKind.Sequential, Size = 16)]

@@ -82,16 +82,16 @@ internal static unsafe ArcGISProConnection* ReadConnection(NativeHandle004* m)
 
 /// <summary>
 /// Releases through the disposable base. Every release helper here reinterprets the interface
-/// pointer as FdoIDisposable and calls jim.
+/// pointer as FdoIDisposable and calls ReleaseDisposableReference.
 /// </summary>
 internal static unsafe void ReleaseActivateTransaction(FdoIActivateLongTransaction* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 internal static unsafe void ReleaseCommand(FdoICommand* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 
@@ -187,7 +187,7 @@ internal static unsafe NativeHandle084* ResetHandle(NativeHandle084* m)
 
 internal static unsafe void ReleaseApplySchema(FdoIApplySchema* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 internal static unsafe FdoITransaction* GetNullTransactionSlot(TransactionSlot* m)
 {
@@ -257,7 +257,7 @@ internal static unsafe void delete(void* _Ptr, void* _Where, ag.__clr_placement_
 
 internal static unsafe void ReleaseCommandCapabilities(FdoICommandCapabilities* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 /// <summary>
@@ -328,12 +328,12 @@ internal static unsafe FdoILockConflictReader* GetNullLockConflictReader(ArcGISP
 
 internal static unsafe void ReleaseCommitTransaction(FdoICommitLongTransaction* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 internal static unsafe void ReleaseFeatureCommand(FdoIFeatureCommand* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 internal static unsafe NativeHandle090* ResetFilterHandle(NativeHandle090* m)
@@ -449,11 +449,12 @@ internal static unsafe void DestroyFakeProxy(std._Fake_proxy_ptr_impl* m)
 
 
 /// <summary>
-/// Delegates to gnt with the list reinterpreted as its base type. No bounds check happens here.
+/// Delegates to GetSpatialContextItem with the list reinterpreted as its base type. No bounds check
+/// happens here.
 /// </summary>
 internal static unsafe ArcGISProSpatialContext* GetSpatialContextAt(SpatialContextList* m, int index)
 {
-        return gnt(((SpatialContextListBase*)(m)), index);
+        return GetSpatialContextItem(((SpatialContextListBase*)(m)), index);
 }
 
 internal static unsafe NativeHandle033* ResetSchemaCollection(NativeHandle033* m)
@@ -557,7 +558,7 @@ internal static unsafe NativeHandle007* StoreSpatialContext(NativeHandle007* m, 
 /// </summary>
 internal static unsafe void ClearAllocatorTree(std.AllocatorBase* m)
 {
-        gql(((std.NativeBlob16Slot45*)(m)), ((std.AllocatorNode*)(m)));
+        EraseTree(((std.NativeBlob16Slot45*)(m)), ((std.AllocatorNode*)(m)));
 }
 internal static unsafe ClassHandle* ReadClassHandle(NativeHandle015* m)
 {
@@ -584,7 +585,7 @@ internal static unsafe std.IteratorRef* ResetIteratorRef(std.IteratorRef* m)
 /// </summary>
 internal static unsafe void DestroyStringP(std.StringPBase* m)
 {
-        jii(((FdoStringP*)(m)));
+        DestroyFdoStringP(((FdoStringP*)(m)));
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -637,7 +638,7 @@ internal static unsafe std.AllocatorNode* CastToAllocatorNode(std.AllocatorBase*
 /// </summary>
 internal static unsafe std.NativeBlob8Slot01* FindLowerBound(std.AllocatorBase* m, std.NativeBlob8Slot01* _Pnode, FdoStringP* _Keyval)
 {
-        *(ulong*)((byte*)_Pnode + 0x0) = (ulong)gqq(m, _Keyval);
+        *(ulong*)((byte*)_Pnode + 0x0) = (ulong)FindLowerBoundNode(m, _Keyval);
         return _Pnode;
 }
 
@@ -696,11 +697,11 @@ internal static unsafe std.AllocatorNode* CastViewToAllocator(std.AllocatorView*
 }
 
 /// <summary>
-/// Replaces the first word of the allocator base with the node returned by gqv.
+/// Replaces the first word of the allocator base with the node returned by AllocateHeadNode.
 /// </summary>
 internal static unsafe void SetRootFromAllocator(std.AllocatorBase* m)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)gqv(((std.AllocatorNode*)(m)));
+        *(ulong*)((byte*)m + 0x0) = (ulong)AllocateHeadNode(((std.AllocatorNode*)(m)));
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -730,7 +731,7 @@ internal static unsafe void ResetListNode(std.NativeBlob16Slot45* m, std.NativeB
 /// </summary>
 internal static unsafe std.StringResult* ConstructFromString(std.TreeBase* m, std.StringResult* result, std.StringPBase* _Val)
 {
-        grr(((std.AllocatorBase*)(m)), result, _Val);
+        EmplaceString(((std.AllocatorBase*)(m)), result, _Val);
     return result;
 }
 
@@ -783,7 +784,7 @@ internal static unsafe ulong* PickLargerPointer(ulong* _Left, ulong* _Right)
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool CompareStringPs(std.RootBase* m, FdoStringP* _Left, FdoStringP* _Right)
 {
-        return jjn(_Left, _Right);
+        return IsFdoStringPLess(_Left, _Right);
 }
 
 
@@ -801,12 +802,12 @@ internal static unsafe std.NativeBlob64Slot01* AllocateNodes(std.AllocatorNode* 
 {
         if (_Count > 288230376151711743)
         {
-                gmj();
+                ThrowBadArrayNewLength();
             }
         // This cannot overflow once the bound check above has passed. The largest allowed count
         // times 64 still fits in a ulong.
         ulong n = _Count * 64;
-        void* r = n != 0 ? (n < 0x1000 ? @new(n) : gsr(n)) : null;
+        void* r = n != 0 ? (n < 0x1000 ? @new(n) : AllocateLargeBlock(n)) : null;
         return ((std.NativeBlob64Slot01*)(r));
 }
 
@@ -887,7 +888,7 @@ internal static unsafe std.StringNode* IdentityStringNodeRef(std.StringNode* _Va
 
 internal static unsafe void DestroyStringNode(std.AllocatorNode* _Al, std.StringNode* _Ptr)
 {
-        jii(((FdoStringP*)(_Ptr)));
+        DestroyFdoStringP(((FdoStringP*)(_Ptr)));
 }
 
 
@@ -904,14 +905,14 @@ internal static ulong ComputeNodeBytes(ulong _Count)
 {
         if (_Count > 288230376151711743)
     {
-                gmj();
+                ThrowBadArrayNewLength();
         }
 return _Count * 64;
 }
 
 internal static unsafe void* AllocateBytesOrNull(ulong _Bytes)
 {
-        return _Bytes != 0 ? (_Bytes < 0x1000 ? @new(_Bytes) : gsr(_Bytes)) : null;
+        return _Bytes != 0 ? (_Bytes < 0x1000 ? @new(_Bytes) : AllocateLargeBlock(_Bytes)) : null;
 }
 
 internal static unsafe std.NativeBlob16Slot45* IdentityListNodeRef(std.NativeBlob16Slot45* _Val)
@@ -924,7 +925,7 @@ internal static unsafe std.NativeBlob16Slot45* IdentityListNodeRef(std.NativeBlo
 /// </summary>
 internal static unsafe void* DestroyStringNodeWithFlags(std.StringNode* m, uint _Flags)
 {
-        jii(((FdoStringP*)(m)));
+        DestroyFdoStringP(((FdoStringP*)(m)));
         if ((_Flags & 0x01) != 0)
         {
                 delete(m, 0x20);
@@ -934,7 +935,7 @@ internal static unsafe void* DestroyStringNodeWithFlags(std.StringNode* m, uint 
 
 internal static unsafe void DestroyStringNodeOnly(std.StringNode* m)
 {
-        jii(((FdoStringP*)(m)));
+        DestroyFdoStringP(((FdoStringP*)(m)));
 }
 
 /// <summary>
@@ -979,7 +980,7 @@ internal static unsafe FdoStringP* CastStringBaseToStringP(std.StringPBase* _Val
 
 internal static unsafe void ClearVectorBase(std.NativeBlob16Slot28* vector)
 {
-        gsz(((std.VectorStorage*)(vector)));
+        TidyVector(((std.VectorStorage*)(vector)));
 }
 
 
@@ -1064,7 +1065,7 @@ internal static unsafe ArcGISProSpatialContext** IdentitySpatialContextRef(ArcGI
 
 internal static unsafe void ReleaseConnection(FdoIConnection* p)
 {
-        jim((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)(p));
 }
 
 internal static unsafe FdoIConnectionCapabilities* CreateConnectionCapabilities(ArcGISProConnection* connection)
@@ -1076,7 +1077,7 @@ internal static unsafe FdoIConnectionCapabilities* CreateConnectionCapabilities(
         ArcGISProConnectionCapabilities* @return;
         try
         {
-                @return = p != null ? gyv(p, connection) : null;
+                @return = p != null ? ConstructConnectionCapabilities(p, connection) : null;
                 fail = false;
             }
 
@@ -1102,7 +1103,7 @@ internal static unsafe FdoISchemaCapabilities* CreateSchemaCapabilities(ArcGISPr
         ArcGISProSchemaCapabilities* @return;
         try
         {
-                @return = p != null ? itw(p) : null;
+                @return = p != null ? ConstructSchemaCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1128,7 +1129,7 @@ internal static unsafe FdoICommandCapabilities* CreateCommandCapabilities(ArcGIS
         ArcGISProCommandCapabilities* @return;
         try
         {
-                @return = p != null ? gjv(p) : null;
+                @return = p != null ? ConstructCommandCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1154,7 +1155,7 @@ internal static unsafe FdoIFilterCapabilities* CreateFilterCapabilities(ArcGISPr
         ArcGISProFilterCapabilities* @return;
         try
         {
-                @return = p != null ? hxi(p) : null;
+                @return = p != null ? ConstructFilterCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1176,7 +1177,7 @@ internal static unsafe FdoIExpressionCapabilities* CreateExpressionCapabilities(
         ArcGISProExpressionCapabilities* @return;
         try
         {
-                @return = p != null ? hnr(p) : null;
+                @return = p != null ? ConstructExpressionCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1201,7 +1202,7 @@ internal static unsafe FdoIRasterCapabilities* CreateRasterCapabilities(ArcGISPr
         ArcGISProRasterCapabilities* @return;
         try
         {
-                @return = p != null ? ijm(p) : null;
+                @return = p != null ? ConstructRasterCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1226,7 +1227,7 @@ internal static unsafe FdoITopologyCapabilities* CreateTopologyCapabilities(ArcG
         ArcGISProTopologyCapabilities* @return;
         try
         {
-                @return = p != null ? jem(p) : null;
+                @return = p != null ? ConstructTopologyCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1251,7 +1252,7 @@ internal static unsafe FdoIGeometryCapabilities* CreateGeometryCapabilities(ArcG
         ArcGISProGeometryCapabilities* @return;
         try
         {
-                @return = p != null ? hzl(p) : null;
+                @return = p != null ? ConstructGeometryCapabilities(p) : null;
                 fail = false;
             }
 
@@ -1280,24 +1281,24 @@ internal static unsafe void* InitDisposable(void* p, int size)
         return p;
 }
 
-internal static unsafe ArcGISProConnectionCapabilities* gyv(ArcGISProConnectionCapabilities* p, ArcGISProConnection* connection)
+internal static unsafe ArcGISProConnectionCapabilities* ConstructConnectionCapabilities(ArcGISProConnectionCapabilities* p, ArcGISProConnection* connection)
 {
         InitDisposable(p, 24);
         *(ArcGISProConnection**)((byte*)p + 16) = connection;
         return p;
 }
 
-internal static unsafe ArcGISProSchemaCapabilities* itw(ArcGISProSchemaCapabilities* p)
+internal static unsafe ArcGISProSchemaCapabilities* ConstructSchemaCapabilities(ArcGISProSchemaCapabilities* p)
 {
         return (ArcGISProSchemaCapabilities*)InitDisposable(p, 16);
 }
 
-internal static unsafe ArcGISProCommandCapabilities* gjv(ArcGISProCommandCapabilities* p)
+internal static unsafe ArcGISProCommandCapabilities* ConstructCommandCapabilities(ArcGISProCommandCapabilities* p)
 {
         return (ArcGISProCommandCapabilities*)InitDisposable(p, 16);
 }
 
-internal static unsafe ArcGISProFilterCapabilities* hxi(ArcGISProFilterCapabilities* p)
+internal static unsafe ArcGISProFilterCapabilities* ConstructFilterCapabilities(ArcGISProFilterCapabilities* p)
 {
         return (ArcGISProFilterCapabilities*)InitDisposable(p, 16);
 }
@@ -1305,22 +1306,22 @@ internal static unsafe ArcGISProFilterCapabilities* hxi(ArcGISProFilterCapabilit
 /// <summary>
 /// The function collection pointer at 16 starts null.
 /// </summary>
-internal static unsafe ArcGISProExpressionCapabilities* hnr(ArcGISProExpressionCapabilities* p)
+internal static unsafe ArcGISProExpressionCapabilities* ConstructExpressionCapabilities(ArcGISProExpressionCapabilities* p)
 {
         return (ArcGISProExpressionCapabilities*)InitDisposable(p, 24);
 }
 
-internal static unsafe ArcGISProRasterCapabilities* ijm(ArcGISProRasterCapabilities* p)
+internal static unsafe ArcGISProRasterCapabilities* ConstructRasterCapabilities(ArcGISProRasterCapabilities* p)
 {
         return (ArcGISProRasterCapabilities*)InitDisposable(p, 16);
 }
 
-internal static unsafe ArcGISProTopologyCapabilities* jem(ArcGISProTopologyCapabilities* p)
+internal static unsafe ArcGISProTopologyCapabilities* ConstructTopologyCapabilities(ArcGISProTopologyCapabilities* p)
 {
         return (ArcGISProTopologyCapabilities*)InitDisposable(p, 16);
 }
 
-internal static unsafe ArcGISProGeometryCapabilities* hzl(ArcGISProGeometryCapabilities* p)
+internal static unsafe ArcGISProGeometryCapabilities* ConstructGeometryCapabilities(ArcGISProGeometryCapabilities* p)
 {
         return (ArcGISProGeometryCapabilities*)InitDisposable(p, 16);
 }
@@ -1328,7 +1329,7 @@ internal static unsafe ArcGISProGeometryCapabilities* hzl(ArcGISProGeometryCapab
 /// <summary>
 /// Releases one reference; null does nothing. The object is freed when its count reaches 0.
 /// </summary>
-internal static unsafe void jim(FdoIDisposable* p)
+internal static unsafe void ReleaseDisposableReference(FdoIDisposable* p)
 {
         if (p != null && --*(int*)((byte*)p + 8) == 0)
         {
@@ -1340,12 +1341,12 @@ internal static unsafe void jim(FdoIDisposable* p)
 /// The connection string of a connection and the id of a reader: the null-terminated string that
 /// the native object points to at 16.
 /// </summary>
-internal static unsafe char* guz(ArcGISProConnection* connection)
+internal static unsafe char* GetConnectionString(ArcGISProConnection* connection)
 {
         return *(char**)((byte*)connection + 16);
 }
 
-internal static unsafe char* iks(ArcGISProReader* reader)
+internal static unsafe char* GetReaderId(ArcGISProReader* reader)
 {
         return *(char**)((byte*)reader + 16);
 }
@@ -1354,12 +1355,12 @@ internal static unsafe char* iks(ArcGISProReader* reader)
 /// Enter and leave the lock of the connection's geodatabase work, so that work on one connection
 /// runs one call at a time.
 /// </summary>
-internal static unsafe void gvo(ArcGISProConnection* connection)
+internal static unsafe void EnterGeodatabaseLock(ArcGISProConnection* connection)
 {
         System.Threading.Monitor.Enter(ArcGISProAccess.GetInstance().GetGeodatabase(connection));
 }
 
-internal static unsafe void gvg(ArcGISProConnection* connection)
+internal static unsafe void ExitGeodatabaseLock(ArcGISProConnection* connection)
 {
         System.Threading.Monitor.Exit(ArcGISProAccess.GetInstance().GetGeodatabase(connection));
 }
@@ -1420,13 +1421,13 @@ internal static unsafe bool IsVersioningSupported2(ArcGISProConnection* this_)
 
 /// <summary>
 /// Creates a public version whose parent is the geodatabase's current version. The name and
-/// description are copied from NUL-terminated wide strings, so neither pointer may be null. The gvo
-/// and gvg calls bracket the geodatabase work. If CreateVersion throws, gvg is never reached,
-/// because there is no try/finally.
+/// description are copied from NUL-terminated wide strings, so neither pointer may be null. The
+/// EnterGeodatabaseLock and ExitGeodatabaseLock calls bracket the geodatabase work. If
+/// CreateVersion throws, ExitGeodatabaseLock is never reached, because there is no try/finally.
 /// </summary>
 internal static unsafe void CreateVersion(ArcGISProConnection* this_, char* name, char* description)
 {
-        gvo(this_);
+        EnterGeodatabaseLock(this_);
         ArcGIS.Core.Data.VersionManager versionManager = ArcGISProAccess.GetInstance().GetGeodatabase(this_).GetVersionManager();
         ArcGIS.Core.Data.Version currentVersion = versionManager.GetCurrentVersion();
         string name2 = new string(name);
@@ -1437,7 +1438,7 @@ internal static unsafe void CreateVersion(ArcGISProConnection* this_, char* name
         // The current version is read before creation so the new version branches from whatever
         // version the connection is on at call time.
         versionManager.CreateVersion(description2, currentVersion);
-        gvg(this_);
+        ExitGeodatabaseLock(this_);
 }
 
 internal static unsafe LongTransactionHandle* ReadLongTransactionHandle(NativeHandle060* m)
@@ -1519,7 +1520,7 @@ internal static unsafe NativeHandle016* StoreCommonPropDictionary(NativeHandle01
 
 internal static unsafe char* GetCharBuffer(std.CharBuffer* m)
 {
-        return gxr(((std.AllocatorHolder*)(m)));
+        return GetBufferPointer(((std.AllocatorHolder*)(m)));
 }
 
 

@@ -40,25 +40,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A count above 2^63 - 1 goes to gmj() before the multiply, because count * 2 would wrap past
-    /// ulong and give a small, wrong byte size.
+    /// A count above 2^63 - 1 goes to ThrowBadArrayNewLength() before the multiply, because
+    /// count * 2 would wrap past ulong and give a small, wrong byte size.
     /// </summary>
     internal static unsafe char* AllocateCharBuffer(Allocator* _Al, ulong _Count)
     {
         if (_Count > 9223372036854775807UL)
         {
-            gmj();
+            ThrowBadArrayNewLength();
         }
 
         // Each char is two bytes, so a count of 2048 asks for 4096 bytes.
         var ptr = unchecked(_Count * 2UL);
         // A byte size of zero yields null with no allocation. Sizes of 4096 bytes or more go
-        // through gsr and smaller ones through new, so a buffer must later be freed by the path
-        // that matches its byte size.
+        // through AllocateLargeBlock and smaller ones through new, so a buffer must later be freed
+        // by the path that matches its byte size.
         void* ptr2 = ptr switch
         {
             0UL => null,
-            >= 4096UL => gsr(ptr),
+            >= 4096UL => AllocateLargeBlock(ptr),
             _ => @new(ptr),
         };
         return (char*)ptr2;
@@ -72,7 +72,7 @@ internal partial class Module1
     {
         if (_Count > 9223372036854775807UL)
         {
-            gmj();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * 2UL;
@@ -95,12 +95,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Release helpers cast to FdoIDisposable and hand the object to jim; the cast must match the
-    /// real base of each interface.
+    /// Release helpers cast to FdoIDisposable and hand the object to ReleaseDisposableReference;
+    /// the cast must match the real base of each interface.
     /// </summary>
     internal static unsafe void ReleaseConnectionCapabilities(FdoIConnectionCapabilities* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     /// <summary>
@@ -208,22 +208,23 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Common connection properties are released through hbk rather than jim, so this cast must not
-    /// be swapped for the FdoIDisposable path.
+    /// Common connection properties are released through ReleaseCommonConnPropDictionaryBase rather
+    /// than ReleaseDisposableReference, so this cast must not be swapped for the FdoIDisposable
+    /// path.
     /// </summary>
     internal static unsafe void ReleaseCommonConnectionProperties(FdoCommonConnPropDictionary* e)
     {
-        hbk((fn*)e);
+        ReleaseCommonConnPropDictionaryBase((CommonConnPropDictionaryBase*)e);
     }
 
     internal static unsafe void ReleaseConnectionPropertyDictionary(FdoIConnectionPropertyDictionary* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe void ReleasePropertyDictionary(FdoIPropertyDictionary* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe NativeHandle010* ResetZeroedHolder(NativeHandle010* e)
@@ -234,7 +235,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseConnectionPropertyCollection(ConnectionPropertyCollection* e)
     {
-        haw((fp*)e);
+        ReleaseConnectionPropertyCollectionBase((ConnectionPropertyCollectionBase*)e);
     }
 
     /// <summary>
@@ -248,7 +249,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseConnectionInfo(FdoIConnectionInfo* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoCommonConnPropDictionary* GetCommonConnectionProperties(NativeHandle016* e)
@@ -273,7 +274,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCreateLongTransaction(FdoICreateLongTransaction* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionA(TransactionSlotA* e)
@@ -303,8 +304,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Returns the count after the decrement. When it reaches zero the block is freed through jju,
-    /// and the caller must not touch e after a 0 return.
+    /// Returns the count after the decrement. When it reaches zero the block is freed through
+    /// FreeGenericArray, and the caller must not touch e after a 0 return.
     /// </summary>
     internal static unsafe int DecrementRefCount(RefCountBlock* e)
     {
@@ -316,7 +317,7 @@ internal partial class Module1
             return num;
         }
 
-        jju((FdoArrayHelper.GenericArray*)e, 1);
+        FreeGenericArray((FdoArrayHelper.GenericArray*)e, 1);
         return 0;
     }
 
@@ -337,7 +338,7 @@ internal partial class Module1
         *(int*)ptr2 = unchecked(*(int*)ptr2 + -1);
         if (0 == *(int*)ptr)
         {
-            jju((FdoArrayHelper.GenericArray*)ptr, 1);
+            FreeGenericArray((FdoArrayHelper.GenericArray*)ptr, 1);
         }
     }
 
@@ -357,7 +358,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DeleteRefCountBlock(RefCountBlock* e)
     {
-        jju((FdoArrayHelper.GenericArray*)e, 1);
+        FreeGenericArray((FdoArrayHelper.GenericArray*)e, 1);
     }
 
     /// <summary>
@@ -395,7 +396,7 @@ internal partial class Module1
             *(int*)ptr2 = unchecked(*(int*)ptr2 + -1);
             if (0 == *(int*)ptr)
             {
-                jju((FdoArrayHelper.GenericArray*)ptr, 1);
+                FreeGenericArray((FdoArrayHelper.GenericArray*)ptr, 1);
             }
         }
 
@@ -410,7 +411,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseCreateSpatialContext(FdoICreateSpatialContext* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionB(TransactionSlotB* e)
@@ -441,17 +442,17 @@ internal partial class Module1
 
     internal static unsafe void ReleaseFeatureReader(FdoIFeatureReader* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe void ReleaseDataReader(FdoIDataReader* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe void ReleaseReader(FdoIReader* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, w.__clr_placement_new_t tag)
@@ -513,7 +514,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseDelete(FdoIDelete* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionD(TransactionSlotD* e)
@@ -548,7 +549,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseDescribeSchema(FdoIDescribeSchema* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionE(TransactionSlotE* e)
@@ -731,7 +732,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseExpressionCapabilities(FdoIExpressionCapabilities* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoFunctionDefinitionCollection* GetFunctionDefinitions(NativeHandle037* e)
@@ -761,42 +762,42 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGeometryCollection(FdoGeometryCollection* e)
     {
-        hti((ir*)e);
+        ReleaseGeometryCollectionBase((GeometryCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseLineStringCollection(FdoLineStringCollection* e)
     {
-        hsw((iq*)e);
+        ReleaseLineStringCollectionBase((LineStringCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseLinearRingCollection(FdoLinearRingCollection* e)
     {
-        hsk((io*)e);
+        ReleaseLinearRingCollectionBase((LinearRingCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseCurveSegmentCollection(FdoCurveSegmentCollection* e)
     {
-        hry((im*)e);
+        ReleaseCurveSegmentCollectionBase((CurveSegmentCollectionBase*)e);
     }
 
     internal static unsafe void ReleasePolygonCollection(FdoPolygonCollection* e)
     {
-        hrm((il*)e);
+        ReleasePolygonCollectionBase((PolygonCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseCurveStringCollection(FdoCurveStringCollection* e)
     {
-        hra((ik*)e);
+        ReleaseCurveStringCollectionBase((CurveStringCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseRingCollection(FdoRingCollection* e)
     {
-        hqo((ij*)e);
+        ReleaseRingCollectionBase((RingCollectionBase*)e);
     }
 
     internal static unsafe void ReleaseCurvePolygonCollection(FdoCurvePolygonCollection* e)
     {
-        hqc((ii*)e);
+        ReleaseCurvePolygonCollectionBase((CurvePolygonCollectionBase*)e);
     }
 
     internal static unsafe FdoIMultiGeometry* GetMultiGeometry(NativeHandle063* e)
@@ -1099,7 +1100,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseFilterCapabilities(FdoIFilterCapabilities* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     /// <summary>
@@ -1159,7 +1160,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGeometryCapabilities(FdoIGeometryCapabilities* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     /// <summary>
@@ -1181,7 +1182,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGetLongTransactions(FdoIGetLongTransactions* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionG(TransactionSlotG* e)
@@ -1212,7 +1213,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGetSpatialContexts(FdoIGetSpatialContexts* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionH(TransactionSlotH* e)
@@ -1355,7 +1356,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseInsert(FdoIInsert* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe void InitAllocatorHolder(AllocatorHolder* e)
@@ -1405,7 +1406,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseConflictDirectiveEnumerator(FdoILongTransactionConflictDirectiveEnumerator* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     /// <summary>
@@ -1492,7 +1493,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseLongTransactionReader(FdoILongTransactionReader* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransactionI(TransactionSlotI* e)

@@ -9,7 +9,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* ReleaseAggregateElementWithMemory(AggregateElement* self, uint flags)
     {
-        jii((FdoStringP*)self);
+        DestroyFdoStringP((FdoStringP*)self);
         // Teardown must come first, because after delete the object can no longer be read.
         if ((flags & 1u) != 0u)
             delete((void*)self, 32UL);
@@ -30,7 +30,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeAggregateElement(AggregateElement* self)
     {
-        jii((FdoStringP*)self);
+        DestroyFdoStringP((FdoStringP*)self);
     }
 
     internal static unsafe void FinalizeOptimizedAggregateReader(ArcGISProOptimizedAggregateReader* self)
@@ -149,7 +149,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DisposeRasterCapabilities(FdoIRasterCapabilities* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
@@ -332,12 +332,12 @@ internal partial class Module1
     /// <summary>
     /// Allocates raw storage for _Count nodes of 72 bytes each, uninitialised. The bound check runs
     /// before the multiply so _Count * 72 cannot wrap: 256204778801521550 * 72 is just under 2^64,
-    /// and anything larger goes to gmj instead.
+    /// and anything larger goes to ThrowBadArrayNewLength instead.
     /// </summary>
     internal static unsafe NativeBlob72Slot01* AllocateStdAupNodes(std.auq* self, ulong _Count)
     {
       if (_Count > 256204778801521550UL)
-        gmj();
+        ThrowBadArrayNewLength();
       ulong num1 = _Count * 72UL;
       void* num2;
       // A zero count yields null without touching the allocator, so callers must accept a null
@@ -345,7 +345,7 @@ internal partial class Module1
       if (num1 == 0UL)
         num2 = null;
       else if (num1 >= 4096UL)
-        num2 = (void*)gsr(num1);
+        num2 = (void*)AllocateLargeBlock(num1);
       else
         num2 = (void*)@new(num1);
       return (NativeBlob72Slot01*) num2;
@@ -409,7 +409,7 @@ internal partial class Module1
     internal static ulong ComputeStdAupByteSize(ulong _Count)
     {
       if (_Count > 256204778801521550UL)
-        gmj();
+        ThrowBadArrayNewLength();
       return _Count * 72UL;
     }
 
@@ -533,7 +533,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeRollbackLongTransaction(FdoIRollbackLongTransaction* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
@@ -572,7 +572,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeSchemaCapabilities(FdoISchemaCapabilities* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
@@ -881,12 +881,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Increments the string reference through jih. Each call must be matched by one
+    /// Increments the string reference through AddRefFdoStringP. Each call must be matched by one
     /// DisposeAggregateElement or Release call, or the string leaks or is freed early.
     /// </summary>
     internal static unsafe AggregateElement* AddRefAggregateElement(AggregateElement* self)
     {
-      jih((FdoStringP*)self);
+      AddRefFdoStringP((FdoStringP*)self);
       return self;
     }
 
@@ -934,9 +934,9 @@ internal partial class Module1
 
     /// <summary>
     /// Drops one reference from the counted block. The count is the leading int of the block. A
-    /// null handle is ignored, and the block is freed through jju only when the count reaches
-    /// exactly zero. The handle itself is not cleared, so it must not be dereferenced after this
-    /// call.
+    /// null handle is ignored, and the block is freed through FreeGenericArray only when the count
+    /// reaches exactly zero. The handle itself is not cleared, so it must not be dereferenced after
+    /// this call.
     /// </summary>
     internal static unsafe void ReleaseAxnReference(RefCountedHandle* self)
     {
@@ -948,7 +948,7 @@ internal partial class Module1
       if (0 != num)
         return;
       // The 8 passed here matches the 8-byte header that GetAxnHeaderAddress steps back over.
-      jju((FdoArrayHelper.GenericArray*)axrPtr, 8);
+      FreeGenericArray((FdoArrayHelper.GenericArray*)axrPtr, 8);
     }
 
     internal static unsafe RefCountedHandle* SetAxnPointer(
@@ -1030,12 +1030,12 @@ internal partial class Module1
 
     internal static unsafe void DisposeSelectAggregates(FdoISelectAggregates* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     internal static unsafe void DisposeBaseSelect(FdoIBaseSelect* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
@@ -1048,7 +1048,7 @@ internal partial class Module1
       int num = *(int*)self;
       if (0 != num)
         return num;
-      jju((FdoArrayHelper.GenericArray*)self, 8);
+      FreeGenericArray((FdoArrayHelper.GenericArray*)self, 8);
       return 0;
     }
 
@@ -1083,7 +1083,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyAxrArray(axr* self)
     {
-      jju((FdoArrayHelper.GenericArray*)self, 8);
+      FreeGenericArray((FdoArrayHelper.GenericArray*)self, 8);
     }
 
     internal static unsafe std.asv* ForwardStdAsv(std.asv* self) => self;
@@ -1149,16 +1149,16 @@ internal partial class Module1
       ulong _Count)
     {
       if (_Count > 2305843009213693951UL)
-        gmj();
+        ThrowBadArrayNewLength();
       ulong num1 = _Count * 8UL;
       void* num2;
-      // Zero slots gives null, and sizes of 4096 bytes or more use gsr rather than @new. For
-      // example 600 slots is 4800 bytes and takes the gsr path, while 500 slots is 4000 bytes and
-      // takes @new.
+      // Zero slots gives null, and sizes of 4096 bytes or more use AllocateLargeBlock rather than
+      // @new. For example 600 slots is 4800 bytes and takes the AllocateLargeBlock path, while 500
+      // slots is 4000 bytes and takes @new.
       if (num1 == 0UL)
         num2 = null;
       else if (num1 >= 4096UL)
-        num2 = (void*)gsr(num1);
+        num2 = (void*)AllocateLargeBlock(num1);
       else
         num2 = (void*)@new(num1);
       return (AggregateElement**) num2;
@@ -1177,7 +1177,7 @@ internal partial class Module1
     internal static ulong ComputeAggregateElementByteSize(ulong _Count)
     {
       if (_Count > 2305843009213693951UL)
-        gmj();
+        ThrowBadArrayNewLength();
       return _Count * 8UL;
     }
 
@@ -1218,7 +1218,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeSelect(FdoISelect* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
@@ -1288,16 +1288,16 @@ internal partial class Module1
 
     internal static unsafe void DisposeSpatialContextReader(FdoISpatialContextReader* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>
-    /// Advances through jek and reports whether it found another record.
+    /// Advances through ReadNextSpatialContext and reports whether it found another record.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AdvanceSpatialContextReader(ArcGISProSpatialContextReader* self)
     {
-      return jek(self);
+      return ReadNextSpatialContext(self);
     }
 
     internal static unsafe void* PlacementNew(
@@ -1317,7 +1317,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeTopologyCapabilities(FdoITopologyCapabilities* self)
     {
-      jim((FdoIDisposable*)self);
+      ReleaseDisposableReference((FdoIDisposable*)self);
     }
 
     /// <summary>

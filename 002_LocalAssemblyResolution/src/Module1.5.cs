@@ -52,7 +52,7 @@ internal partial class Module1
 
     internal static unsafe FdoPropertyValueCollection* GetPropertyValues(ArcGISProUpdateCommand* e)
     {
-        return jfe((NativeHandle*)e);
+        return GetUpdatePropertyValues((NativeHandle*)e);
     }
 
     internal static unsafe FdoILockConflictReader* GetLockConflictReader(ArcGISProUpdateCommand* e)
@@ -62,7 +62,7 @@ internal partial class Module1
 
     internal static unsafe void DisposeUpdate(FdoIUpdate* e)
     {
-        jim((FdoIDisposable*)e);
+        ReleaseDisposableReference((FdoIDisposable*)e);
     }
 
     internal static unsafe FdoITransaction* GetTransaction(NativeTransactionHost* e)
@@ -221,7 +221,7 @@ internal partial class Module1
     {
         // This stores the text that GetLoadFailureMessage returns if the following step fails.
         SetLoadFailureMessage((NativeHandleCell*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        jgp();
+        InitializeDefaultAppDomain();
     }
 
     [DebuggerStepThrough]
@@ -266,13 +266,13 @@ internal partial class Module1
         // 0 to 1 gets in, so the exit callbacks run once even if unload is signalled again.
         if (ExitHandlerCount != 0 && System.Threading.Interlocked.Exchange(ref UnloadGuard, 1) == 0)
         {
-            // The result of the decrement is taken before the callbacks run. jhg runs only for the
-            // caller that released the last active reference.
+            // The result of the decrement is taken before the callbacks run. OnLastDomainUnload
+            // runs only for the caller that released the last active reference.
             bool flag = System.Threading.Interlocked.Decrement(ref ActiveRefCount) == 0;
             RunAppExitCallback();
             if ((byte)(flag ? 1 : 0) != 0)
             {
-                jhg();
+                OnLastDomainUnload();
             }
         }
     }
@@ -290,7 +290,7 @@ internal partial class Module1
             RunAppExitCallback();
             if (flag)
             {
-                jhg();
+                OnLastDomainUnload();
             }
         }
         catch (Exception e2)
@@ -342,7 +342,7 @@ internal partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void jhd(LanguageSupport* e)
+    internal unsafe static void InitializeProcessAndAppDomain(LanguageSupport* e)
     {
         SetLoadFailureMessage((NativeHandleCell*)e, "The C++ module failed to load during process initialization.\n");
         _initatexit_m();
@@ -358,7 +358,7 @@ internal partial class Module1
     /// The last domain has gone, so the per-process exit work runs.
     /// </summary>
     [SecurityCritical]
-    internal unsafe static void jhg()
+    internal unsafe static void OnLastDomainUnload()
     {
         OnProcessExit(null);
     }
@@ -387,7 +387,7 @@ internal partial class Module1
                 System.Threading.Interlocked.Increment(ref ActiveRefCount);
                 flag = true;
             }
-            jhd(e);
+            InitializeProcessAndAppDomain(e);
         }
         catch (Exception ex)
         {
@@ -469,22 +469,23 @@ internal partial class Module1
     internal unsafe static void SetStoredValue(object value)
     {
         StoredHandle = null;
-        jhs(value);
+        SetLockObject(value);
     }
 
     /// <summary>
-    /// The lock object: jht reads it from the handle in StoredHandle (null when there is none), jhs
-    /// stores it, allocating the handle when there is none, and jhu frees the handle.
+    /// The lock object: GetLockObject reads it from the handle in StoredHandle (null when there is
+    /// none), SetLockObject stores it, allocating the handle when there is none, and FreeLockObject
+    /// frees the handle.
     /// </summary>
     [SecurityCritical]
-    internal unsafe static object jht()
+    internal unsafe static object GetLockObject()
     {
         ValueType handle = GetStoredValue();
         return handle == null ? null : ((GCHandle)handle).Target;
     }
 
     [SecurityCritical]
-    internal unsafe static void jhs(object value)
+    internal unsafe static void SetLockObject(object value)
     {
         if (StoredHandle == null)
         {
@@ -498,7 +499,7 @@ internal partial class Module1
     }
 
     [SecurityCritical]
-    internal unsafe static void jhu()
+    internal unsafe static void FreeLockObject()
     {
         GCHandle.FromIntPtr(new IntPtr(StoredHandle)).Free();
         StoredHandle = null;
@@ -510,7 +511,7 @@ internal partial class Module1
     internal unsafe static bool IsLockObjectSet()
     {
         int obj;
-        if (jht() == null)
+        if (GetLockObject() == null)
         {
             obj = 0;
         }
@@ -526,7 +527,7 @@ internal partial class Module1
     internal unsafe static void EnsureLockObject()
     {
         // The first call creates the lock object and restarts the count at 0. Each call adds one
-        // reference, and ReleaseLockReference calls jhu when the count gets back to 0.
+        // reference, and ReleaseLockReference calls FreeLockObject when the count gets back to 0.
         if (!IsLockObjectSet())
         {
             SetStoredValue(new object());
@@ -542,7 +543,7 @@ internal partial class Module1
         LockDepth += -1;
         if (LockDepth == 0)
         {
-            jhu();
+            FreeLockObject();
         }
     }
 
@@ -550,14 +551,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void EnterLock()
     {
-        Monitor.Enter(jht());
+        Monitor.Enter(GetLockObject());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal unsafe static void ExitLock()
     {
-        Monitor.Exit(jht());
+        Monitor.Exit(GetLockObject());
     }
 
     [SecurityCritical]

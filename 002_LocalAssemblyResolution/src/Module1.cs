@@ -256,30 +256,31 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The allocation helpers share @new's allocator: jjd and gsr allocate, jij and jju free.
+	/// The allocation helpers share @new's allocator: AllocateBlock and AllocateLargeBlock
+	/// allocate, FreeBlock and FreeGenericArray free.
 	/// </summary>
-	internal static unsafe void* jjd(ulong p0)
+	internal static unsafe void* AllocateBlock(ulong p0)
 	{
 		return @new(p0);
 	}
 
-	internal static unsafe void* gsr(ulong p0)
+	internal static unsafe void* AllocateLargeBlock(ulong p0)
 	{
 		return @new(p0);
 	}
 
-	internal static unsafe void jij(void* p0)
+	internal static unsafe void FreeBlock(void* p0)
 	{
 		// FreeHGlobal ignores a null pointer.
 		Marshal.FreeHGlobal((IntPtr)p0);
 	}
 
-	internal static unsafe void jju(FdoArrayHelper.GenericArray* p0, int p1)
+	internal static unsafe void FreeGenericArray(FdoArrayHelper.GenericArray* p0, int p1)
 	{
-		jij(p0);
+		FreeBlock(p0);
 	}
 
-	internal static void gmj()
+	internal static void ThrowBadArrayNewLength()
 	{
 		throw new OutOfMemoryException("The requested array size is out of range.");
 	}
@@ -1300,71 +1301,71 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ArcGISProSpatialContext* gnt(SpatialContextListBase* p0, int p1);
+	internal static extern unsafe ArcGISProSpatialContext* GetSpatialContextItem(SpatialContextListBase* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void gql(std.NativeBlob16Slot45* p0, std.AllocatorNode* p1);
+	internal static extern unsafe void EraseTree(std.NativeBlob16Slot45* p0, std.AllocatorNode* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* gqq(std.AllocatorBase* p0, FdoStringP* p1);
+	internal static extern unsafe void* FindLowerBoundNode(std.AllocatorBase* p0, FdoStringP* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* gqv(std.AllocatorNode* p0);
+	internal static extern unsafe void* AllocateHeadNode(std.AllocatorNode* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void grr(std.AllocatorBase* p0, std.StringResult* p1, std.StringPBase* p2);
+	internal static extern unsafe void EmplaceString(std.AllocatorBase* p0, std.StringResult* p1, std.StringPBase* p2);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void gsz(std.VectorStorage* p0);
+	internal static extern unsafe void TidyVector(std.VectorStorage* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* gxr(std.AllocatorHolder* p0);
+	internal static extern unsafe char* GetBufferPointer(std.AllocatorHolder* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void haw(fp* p0);
+	internal static extern unsafe void ReleaseConnectionPropertyCollectionBase(ConnectionPropertyCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hbk(fn* p0);
+	internal static extern unsafe void ReleaseCommonConnPropDictionaryBase(CommonConnPropDictionaryBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hqc(ii* p0);
+	internal static extern unsafe void ReleaseCurvePolygonCollectionBase(CurvePolygonCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hqo(ij* p0);
+	internal static extern unsafe void ReleaseRingCollectionBase(RingCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hra(ik* p0);
+	internal static extern unsafe void ReleaseCurveStringCollectionBase(CurveStringCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hrm(il* p0);
+	internal static extern unsafe void ReleasePolygonCollectionBase(PolygonCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hry(im* p0);
+	internal static extern unsafe void ReleaseCurveSegmentCollectionBase(CurveSegmentCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hsk(io* p0);
+	internal static extern unsafe void ReleaseLinearRingCollectionBase(LinearRingCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hsw(iq* p0);
+	internal static extern unsafe void ReleaseLineStringCollectionBase(LineStringCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hti(ir* p0);
+	internal static extern unsafe void ReleaseGeometryCollectionBase(GeometryCollectionBase* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1401,11 +1402,11 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool jek(ArcGISProSpatialContextReader* p0);
+	internal static extern unsafe bool ReadNextSpatialContext(ArcGISProSpatialContextReader* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe FdoPropertyValueCollection* jfe(NativeHandle* p0);
+	internal static extern unsafe FdoPropertyValueCollection* GetUpdatePropertyValues(NativeHandle* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1419,24 +1420,24 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void jgp();
+	internal static extern void InitializeDefaultAppDomain();
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jih(FdoStringP* p0);
+	internal static extern unsafe void AddRefFdoStringP(FdoStringP* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jii(FdoStringP* p0);
+	internal static extern unsafe void DestroyFdoStringP(FdoStringP* p0);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool jjn(FdoStringP* p0, FdoStringP* p1);
+	internal static extern unsafe bool IsFdoStringPLess(FdoStringP* p0, FdoStringP* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe FdoFgfGeometryFactory* jke();
+	internal static extern unsafe FdoFgfGeometryFactory* GetFgfGeometryFactory();
 
 	[FixedAddressValueType]
 	internal static ArcGISProAssemblyLoader app;
