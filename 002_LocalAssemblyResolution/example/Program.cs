@@ -52,7 +52,7 @@ namespace Example
             access.SetGeoDatabase(connection, new Geodatabase(args[0]));
             Console.WriteLine("ArcGIS.Core loaded from " + typeof(Geodatabase).Assembly.Location);
 
-            bool versioning = Module1.IsVersioningSupported2(connection);
+            bool versioning = Module1.IsVersioningSupported(connection);
             Console.WriteLine("Versioning supported: " + versioning);
             if (versioning)
             {

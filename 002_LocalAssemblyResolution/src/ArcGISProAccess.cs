@@ -54,14 +54,14 @@ public class ArcGISProAccess : IDisposable
     
     public unsafe void SetGeoDatabase(ArcGISProConnection* connection, ArcGIS.Core.Data.Geodatabase newGeodatabase)
     {
-        string text = new string(Module1.GetConnectionString(connection));
+        string key = new string(Module1.GetConnectionString(connection));
         // Removing first lets this replace an existing entry; Dictionary.Add throws on a duplicate
         // key.
-        if (this.mConnectionGeodatabaseDict.ContainsKey(text))
+        if (this.mConnectionGeodatabaseDict.ContainsKey(key))
         {
-            this.mConnectionGeodatabaseDict.Remove(text);
+            this.mConnectionGeodatabaseDict.Remove(key);
         }
-        this.mConnectionGeodatabaseDict.Add(new string(Module1.GetConnectionString(connection)), newGeodatabase);
+        this.mConnectionGeodatabaseDict.Add(key, newGeodatabase);
     }
     
     public unsafe void CloseGDB(ArcGISProConnection* connection)

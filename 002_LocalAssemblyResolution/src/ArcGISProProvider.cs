@@ -179,17 +179,9 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
         double weight3 = tSquared * t;
         double weight1 = t * 3.0 * oneMinusTSquared;
 
-        double x;
-        double y;
-        double partialX = coeff[0].X * weight0 + coeff[1].X * weight1;
         double weight2 = tSquared * 3.0 * oneMinusT;
-        double partialX2 = partialX + coeff[2].X * weight2;
-        double sumX = partialX2 + coeff[3].X * weight3;
-        x = sumX;
-        double partialY = coeff[0].Y * weight0 + coeff[1].Y * weight1;
-        double partialY2 = partialY + coeff[2].Y * weight2;
-        double sumY = partialY2 + coeff[3].Y * weight3;
-        y = sumY;
+        double x = coeff[0].X * weight0 + coeff[1].X * weight1 + coeff[2].X * weight2 + coeff[3].X * weight3;
+        double y = coeff[0].Y * weight0 + coeff[1].Y * weight1 + coeff[2].Y * weight2 + coeff[3].Y * weight3;
 
         // The result keeps only X and Y and has no spatial reference, so any Z, M or reference on
         // the control points is dropped.

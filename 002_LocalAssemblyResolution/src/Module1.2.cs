@@ -237,7 +237,7 @@ internal static unsafe void UnregisterAssemblyResolver(ArcGISProAssemblyLoader* 
 internal static unsafe void RegisterResolverAtExit()
 {
         LocalAssemblyResolution.LocalAssemblyReslover.AddResolver();
-        _atexit_m_appdomain(((delegate*<void>)(delegate*<void>)&RemoveResolverOnExit));
+        _atexit_m_appdomain(&RemoveResolverOnExit);
 }
 
 internal static unsafe void RemoveResolverOnExit()
@@ -416,7 +416,7 @@ internal static unsafe FdoStringsP* CopyStringCollection(FdoStringsP* m, FdoStri
 /// </summary>
 internal static long GetMaxSize()
 {
-        return 9223372036854775807;
+        return long.MaxValue;
 }
 
 internal static unsafe void* @new(ulong _Size, void* _Where)
@@ -1414,9 +1414,9 @@ internal static unsafe void ResetConnection(ArcGISProConnection* connection)
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsVersioningSupported2(ArcGISProConnection* this_)
+internal static unsafe bool IsVersioningSupported(ArcGISProConnection* connection)
 {
-        return ArcGISProAccess.GetInstance().GetGeodatabase(this_).IsVersioningSupported();
+        return ArcGISProAccess.GetInstance().GetGeodatabase(connection).IsVersioningSupported();
 }
 
 /// <summary>
@@ -1425,20 +1425,18 @@ internal static unsafe bool IsVersioningSupported2(ArcGISProConnection* this_)
 /// EnterGeodatabaseLock and ExitGeodatabaseLock calls bracket the geodatabase work. If
 /// CreateVersion throws, ExitGeodatabaseLock is never reached, because there is no try/finally.
 /// </summary>
-internal static unsafe void CreateVersion(ArcGISProConnection* this_, char* name, char* description)
+internal static unsafe void CreateVersion(ArcGISProConnection* connection, char* name, char* description)
 {
-        EnterGeodatabaseLock(this_);
-        ArcGIS.Core.Data.VersionManager versionManager = ArcGISProAccess.GetInstance().GetGeodatabase(this_).GetVersionManager();
+        EnterGeodatabaseLock(connection);
+        ArcGIS.Core.Data.VersionManager versionManager = ArcGISProAccess.GetInstance().GetGeodatabase(connection).GetVersionManager();
         ArcGIS.Core.Data.Version currentVersion = versionManager.GetCurrentVersion();
-        string name2 = new string(name);
-        string text = new string(description);
         // The access type is always Public here, so no caller can request a private or protected
         // version through this path.
-        ArcGIS.Core.Data.VersionDescription description2 = new ArcGIS.Core.Data.VersionDescription(name2, text, ArcGIS.Core.Data.VersionAccessType.Public);
+        ArcGIS.Core.Data.VersionDescription versionDescription = new ArcGIS.Core.Data.VersionDescription(new string(name), new string(description), ArcGIS.Core.Data.VersionAccessType.Public);
         // The current version is read before creation so the new version branches from whatever
         // version the connection is on at call time.
-        versionManager.CreateVersion(description2, currentVersion);
-        ExitGeodatabaseLock(this_);
+        versionManager.CreateVersion(versionDescription, currentVersion);
+        ExitGeodatabaseLock(connection);
 }
 
 internal static unsafe LongTransactionHandle* ReadLongTransactionHandle(NativeHandle060* m)
@@ -1671,7 +1669,7 @@ internal static unsafe void ResetCharPtr(char** _Obj)
 /// </summary>
 internal static unsafe ulong GetMaxCharCount(std.CharBuffer* m)
 {
-        return 9223372036854775806;
+        return long.MaxValue - 1;
 }
 internal static unsafe std.Allocator* IdentityBase(std.Allocator* _Right)
 {
@@ -1681,7 +1679,7 @@ internal static unsafe std.Allocator* IdentityBase(std.Allocator* _Right)
 
 internal static unsafe ulong GetMaxBaseSize(std.Allocator* _Al)
 {
-        return 9223372036854775807;
+        return long.MaxValue;
 }
 
 }

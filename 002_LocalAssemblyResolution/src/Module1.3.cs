@@ -13,10 +13,9 @@ internal partial class Module1
     internal static unsafe char* AllocateCharsAfterIncrement(Allocator* _Al, ulong* _Capacity)
     {
         *_Capacity = unchecked(*_Capacity + 1UL);
-        var ptr = *_Capacity;
-        var ptr2 = AllocateCharBuffer(_Al, ptr);
+        char* buffer = AllocateCharBuffer(_Al, *_Capacity);
         *_Capacity = unchecked(*_Capacity - 1UL);
-        return ptr2;
+        return buffer;
     }
 
     internal static unsafe void AssignCharPointer(char** _Obj, char** value)
@@ -51,17 +50,17 @@ internal partial class Module1
         }
 
         // Each char is two bytes, so a count of 2048 asks for 4096 bytes.
-        var ptr = unchecked(_Count * 2UL);
+        var byteCount = unchecked(_Count * 2UL);
         // A byte size of zero yields null with no allocation. Sizes of 4096 bytes or more go
         // through AllocateLargeBlock and smaller ones through new, so a buffer must later be freed
         // by the path that matches its byte size.
-        void* ptr2 = ptr switch
+        void* buffer = byteCount switch
         {
             0UL => null,
-            >= 4096UL => AllocateLargeBlock(ptr),
-            _ => @new(ptr),
+            >= 4096UL => AllocateLargeBlock(byteCount),
+            _ => @new(byteCount),
         };
-        return (char*)ptr2;
+        return (char*)buffer;
     }
 
     /// <summary>
@@ -309,12 +308,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int DecrementRefCount(RefCountBlock* e)
     {
-        RefCountBlock* ptr = e;
-        *(int*)ptr = unchecked(*(int*)ptr + -1);
-        var num = *(int*)e;
-        if (0 != num)
+        *(int*)e = unchecked(*(int*)e - 1);
+        var count = *(int*)e;
+        if (0 != count)
         {
-            return num;
+            return count;
         }
 
         FreeGenericArray((FdoArrayHelper.GenericArray*)e, 1);
@@ -327,15 +325,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseRefCountedHolder(NativeHandle011* e)
     {
-        var val = (ulong)(*(long*)e);
-        if (val == 0L)
+        var ptr = *(RefCountBlock**)e;
+        if (ptr == null)
         {
             return;
         }
 
-        var ptr = (RefCountBlock*)val;
-        RefCountBlock* ptr2 = ptr;
-        *(int*)ptr2 = unchecked(*(int*)ptr2 + -1);
+        *(int*)ptr = unchecked(*(int*)ptr - 1);
         if (0 == *(int*)ptr)
         {
             FreeGenericArray((FdoArrayHelper.GenericArray*)ptr, 1);
@@ -377,8 +373,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int IncrementRefCount(RefCountBlock* e)
     {
-        RefCountBlock* ptr = e;
-        *(int*)ptr = unchecked(*(int*)ptr + 1);
+        *(int*)e = unchecked(*(int*)e + 1);
         return *(int*)e;
     }
 
@@ -388,12 +383,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe RefCountBlock* ReplaceRefCountedPointer(NativeHandle011* e, RefCountBlock* lp)
     {
-        var val = (ulong)(*(long*)e);
-        if (val != 0L)
+        var ptr = *(RefCountBlock**)e;
+        if (ptr != null)
         {
-            var ptr = (RefCountBlock*)val;
-            RefCountBlock* ptr2 = ptr;
-            *(int*)ptr2 = unchecked(*(int*)ptr2 + -1);
+            *(int*)ptr = unchecked(*(int*)ptr - 1);
             if (0 == *(int*)ptr)
             {
                 FreeGenericArray((FdoArrayHelper.GenericArray*)ptr, 1);

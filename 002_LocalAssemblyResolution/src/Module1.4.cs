@@ -338,17 +338,17 @@ internal partial class Module1
     {
       if (_Count > 256204778801521550UL)
         ThrowBadArrayNewLength();
-      ulong num1 = _Count * 72UL;
-      void* num2;
+      ulong byteCount = _Count * 72UL;
+      void* block;
       // A zero count yields null without touching the allocator, so callers must accept a null
       // block for an empty request.
-      if (num1 == 0UL)
-        num2 = null;
-      else if (num1 >= 4096UL)
-        num2 = (void*)AllocateLargeBlock(num1);
+      if (byteCount == 0UL)
+        block = null;
+      else if (byteCount >= 4096UL)
+        block = AllocateLargeBlock(byteCount);
       else
-        num2 = (void*)@new(num1);
-      return (NativeBlob72Slot01*) num2;
+        block = @new(byteCount);
+      return (NativeBlob72Slot01*) block;
     }
 
     internal static unsafe std.aur* AsStdAurFromAuv(std.auv* self) => (std.aur*)self;
@@ -686,9 +686,9 @@ internal partial class Module1
       return -1L;
     }
 
-    internal static unsafe int GetMaxNameLength(ArcGISProSchemaCapabilities* self) => 255 /*0xFF*/;
+    internal static unsafe int GetMaxNameLength(ArcGISProSchemaCapabilities* self) => 255;
 
-    internal static unsafe int GetMaxIdentifierLength(ArcGISProSchemaCapabilities* self) => 255 /*0xFF*/;
+    internal static unsafe int GetMaxIdentifierLength(ArcGISProSchemaCapabilities* self) => 255;
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SchemaCapabilityFlagC(ArcGISProSchemaCapabilities* self) => true;
@@ -1100,11 +1100,11 @@ internal partial class Module1
     /// <summary>
     /// This ceiling matches the bound in AllocateAggregateElements; keep the two equal.
     /// </summary>
-    internal static unsafe ulong GetStdAsrMaxSize(std.asr* self) => 2305843009213693951UL /*0x1FFFFFFFFFFFFFFF*/;
+    internal static unsafe ulong GetStdAsrMaxSize(std.asr* self) => 2305843009213693951UL;
 
     internal static unsafe std.asv* ViewStdAsrAsAsv(std.asr* self) => (std.asv*)self;
 
-    internal static unsafe ulong GetStdAsvMaxSize(std.asv* A_0) => 2305843009213693951UL /*0x1FFFFFFFFFFFFFFF*/;
+    internal static unsafe ulong GetStdAsvMaxSize(std.asv* A_0) => 2305843009213693951UL;
 
     internal static unsafe std.asv* ViewStdAswAsAsv(std.asw* self) => (std.asv*)self;
 
@@ -1150,18 +1150,18 @@ internal partial class Module1
     {
       if (_Count > 2305843009213693951UL)
         ThrowBadArrayNewLength();
-      ulong num1 = _Count * 8UL;
-      void* num2;
+      ulong byteCount = _Count * 8UL;
+      void* block;
       // Zero slots gives null, and sizes of 4096 bytes or more use AllocateLargeBlock rather than
       // @new. For example 600 slots is 4800 bytes and takes the AllocateLargeBlock path, while 500
       // slots is 4000 bytes and takes @new.
-      if (num1 == 0UL)
-        num2 = null;
-      else if (num1 >= 4096UL)
-        num2 = (void*)AllocateLargeBlock(num1);
+      if (byteCount == 0UL)
+        block = null;
+      else if (byteCount >= 4096UL)
+        block = AllocateLargeBlock(byteCount);
       else
-        num2 = (void*)@new(num1);
-      return (AggregateElement**) num2;
+        block = @new(byteCount);
+      return (AggregateElement**) block;
     }
 
     internal static unsafe AggregateElement** ForwardAggregateElementValue(AggregateElement** _Val) => _Val;

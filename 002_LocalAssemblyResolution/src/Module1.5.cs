@@ -148,8 +148,7 @@ internal partial class Module1
     {
         // Only the reasons 0 and 1 make this return false; every other value counts as safe for
         // managed code.
-        uint num = __scrt_native_dllmain_reason;
-        switch (num)
+        switch (__scrt_native_dllmain_reason)
         {
         case 0u:
         case 1u:
@@ -270,7 +269,7 @@ internal partial class Module1
             // runs only for the caller that released the last active reference.
             bool flag = System.Threading.Interlocked.Decrement(ref ActiveRefCount) == 0;
             RunAppExitCallback();
-            if ((byte)(flag ? 1 : 0) != 0)
+            if (flag)
             {
                 OnLastDomainUnload();
             }
@@ -510,16 +509,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool IsLockObjectSet()
     {
-        int obj;
-        if (GetLockObject() == null)
-        {
-            obj = 0;
-        }
-        else
-        {
-            obj = 1;
-        }
-        return (byte)obj != 0;
+        return GetLockObject() != null;
     }
 
     [SecurityCritical]
@@ -540,7 +530,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void ReleaseLockReference()
     {
-        LockDepth += -1;
+        LockDepth--;
         if (LockDepth == 0)
         {
             FreeLockObject();
@@ -611,15 +601,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_m()
     {
-        bool flag = true;
         int result = 0;
         // This returns 1 only when the lock object is available; on 0 no exit list is allocated.
-        if (AcquireLockObject() == flag)
+        if (AcquireLockObject())
         {
             // 256 bytes hold 32 pointers of 8 bytes, so AtExitSize counts entries, not bytes. The
             // pointer is stored encoded. Begin equals End, so the list starts empty.
             IntPtr intPtr = Marshal.AllocHGlobal(256);
-            AtExitBegin = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+            AtExitBegin = EncodePointer(intPtr.ToPointer());
             AtExitEnd = AtExitBegin;
             AtExitSize = 32uL;
             result = 1;
@@ -631,12 +620,11 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_app_domain()
     {
-        bool flag = true;
         // Unlike _initatexit_m, this returns 1 even when no lock object could be acquired.
-        if (AcquireLockObject() == flag)
+        if (AcquireLockObject())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
-            __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+            __onexitbegin_app_domain = EncodePointer(intPtr.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32uL;
         }

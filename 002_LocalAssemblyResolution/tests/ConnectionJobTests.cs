@@ -105,7 +105,7 @@ namespace ArcGISProProvider.Tests
             ArcGISProConnection* connection = ProviderHost.NativeObject<ArcGISProConnection>("a.sde");
             Geodatabase geodatabase = new Geodatabase("a.sde");
             ArcGISProAccess.GetInstance().SetGeoDatabase(connection, geodatabase);
-            Assert.True(Module1.IsVersioningSupported2(connection));
+            Assert.True(Module1.IsVersioningSupported(connection));
 
             fixed (char* name = "edits", description = "")
             {
@@ -122,7 +122,7 @@ namespace ArcGISProProvider.Tests
         {
             ArcGISProConnection* connection = ProviderHost.NativeObject<ArcGISProConnection>("a.gdb");
             ArcGISProAccess.GetInstance().SetGeoDatabase(connection, new Geodatabase("a.gdb"));
-            Assert.False(Module1.IsVersioningSupported2(connection));
+            Assert.False(Module1.IsVersioningSupported(connection));
             fixed (char* name = "edits", description = "")
             {
                 char* n = name;

@@ -24,18 +24,17 @@ namespace LocalAssemblyResolution
         public static string GetArcGISInstallDirFromReg()
         {
             Microsoft.Win32.RegistryKey registryKey = null;
-            string @string;
             try
             {
                 // The 64-bit view is set explicitly. HKLM is tried first, then HKCU.
-                Microsoft.Win32.RegistryKey registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64);
-                registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
-                registryKey2.Close();
+                Microsoft.Win32.RegistryKey baseKey = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64);
+                registryKey = baseKey.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                baseKey.Close();
                 if (null == registryKey)
                 {
-                    registryKey2 = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.CurrentUser, Microsoft.Win32.RegistryView.Registry64);
-                    registryKey = registryKey2.OpenSubKey("Software\\ESRI\\ArcGISPro");
-                    registryKey2.Close();
+                    baseKey = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.CurrentUser, Microsoft.Win32.RegistryView.Registry64);
+                    registryKey = baseKey.OpenSubKey("Software\\ESRI\\ArcGISPro");
+                    baseKey.Close();
                     if (null == registryKey)
                     {
                         throw new System.InvalidOperationException("Install location of ArcGIS Pro cannot be found. Please check your registry for HKLM\\ArcGISPro\\InstallDir");
@@ -56,7 +55,7 @@ namespace LocalAssemblyResolution
                 {
                     throw new System.InvalidOperationException("Build Number of ArcGIS Pro cannot be determined. Please check your registry for HKLM\\ArcGISPro\\BuildNumber");
                 }
-                @string = result;
+                return result;
             }
             catch (System.InvalidOperationException ex)
             {
@@ -75,7 +74,6 @@ namespace LocalAssemblyResolution
                     registryKey.Close();
                 }
             }
-            return @string;
         }
         
         private static string ArcGISProPath
@@ -99,18 +97,18 @@ namespace LocalAssemblyResolution
         {
             // For example, "ArcGIS.Core, Culture=neutral" becomes "ArcGIS.Core.dll". A name with
             // no comma is used whole.
-            int length = e.Name.IndexOf(",");
-            string text;
-            if (length > 0)
+            int commaIndex = e.Name.IndexOf(",");
+            string simpleName;
+            if (commaIndex > 0)
             {
-                text = e.Name.Substring(0, length);
+                simpleName = e.Name.Substring(0, commaIndex);
             }
             else
             {
-                text = e.Name;
+                simpleName = e.Name;
             }
-            string text2 = text + ".dll";
-            int num = 0;
+            string fileName = simpleName + ".dll";
+            int index = 0;
             // A failed registry lookup leaves the assembly to the runtime's other probing.
             string[] locations;
             try
@@ -121,15 +119,14 @@ namespace LocalAssemblyResolution
             {
                 return null;
             }
-            while (num < locations.Length)
+            while (index < locations.Length)
             {
-                string text4 = locations[num];
-                string text3 = System.IO.Path.Combine(text4, text2);
-                if (System.IO.File.Exists(text3))
+                string path = System.IO.Path.Combine(locations[index], fileName);
+                if (System.IO.File.Exists(path))
                 {
-                    return System.Reflection.Assembly.LoadFrom(text3);
+                    return System.Reflection.Assembly.LoadFrom(path);
                 }
-                num++;
+                index++;
             }
             // Returning null tells the runtime that this handler did not resolve the assembly.
             return null;
