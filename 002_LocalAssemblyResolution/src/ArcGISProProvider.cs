@@ -257,7 +257,7 @@ internal struct RefCountedHandle
     {
         if ((ulong)(*(long*)handle) != 0)
         {
-            axr* ptr = (axr*)(*(long*)handle);
+            RefCountedArray* ptr = (RefCountedArray*)(*(long*)handle);
             ref int reference = ref *(int*)ptr;
             reference += -1;
             int refCount = *(int*)ptr;

@@ -42,15 +42,15 @@ internal partial class Module1
     /// <summary>
     /// Reads the first pointer field of the handle without changing any reference count.
     /// </summary>
-    internal static unsafe asu* GetAstPointer(NativeHandle005* self) => *(asu**)self;
+    internal static unsafe DataReaderSlot* GetDataReaderHolder(NativeHandle005* self) => *(DataReaderSlot**)self;
 
-    internal static unsafe ArcGISProDataReader* GetAstReader(NativeHandle005* self) => *(ArcGISProDataReader**)self;
+    internal static unsafe ArcGISProDataReader* GetDataReader(NativeHandle005* self) => *(ArcGISProDataReader**)self;
 
     /// <summary>
     /// Forgets the pointer without releasing what it referenced. Any release must happen before
     /// this call, or the object leaks.
     /// </summary>
-    internal static unsafe NativeHandle005* ClearAstPointer(NativeHandle005* self)
+    internal static unsafe NativeHandle005* ResetDataReaderHolder(NativeHandle005* self)
     {
         *(long*)self = 0L;
         return self;
@@ -60,9 +60,9 @@ internal partial class Module1
     /// True when the stored pointer is null.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsAmcNull(NativeHandle068* self) => *(long*)self == 0L;
+    internal static unsafe bool IsPolygonNull(NativeHandle068* self) => *(long*)self == 0L;
 
-    internal static unsafe NativeHandle068* ClearAmcPointer(NativeHandle068* self)
+    internal static unsafe NativeHandle068* ResetPolygonHolder(NativeHandle068* self)
     {
         *(long*)self = 0L;
         return self;
@@ -77,10 +77,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as GetAxnHeaderAddress: the header lies 8 bytes before the stored pointer, and
-    /// null stays null.
+    /// Same rule as GetRefCountedArrayHeader: the header lies 8 bytes before the stored pointer,
+    /// and null stays null.
     /// </summary>
-    internal static unsafe asx* GetBlockHeaderAddress(NativeHandle011* self)
+    internal static unsafe RefCountBlockHeader* GetBlockHeaderAddress(NativeHandle011* self)
     {
         ulong address = (ulong)(*(long*)self);
         ulong header;
@@ -88,10 +88,10 @@ internal partial class Module1
             header = address - 8UL;
         else
             header = 0UL;
-        return (asx*)header;
+        return (RefCountBlockHeader*)header;
     }
 
-    internal static unsafe NativeHandle088* ClearAsyPointer(NativeHandle088* self)
+    internal static unsafe NativeHandle088* ResetPropertyDefinitionCollectionHolder(NativeHandle088* self)
     {
         *(long*)self = 0L;
         return self;
@@ -123,7 +123,7 @@ internal partial class Module1
     /// Overwrites the stored pointer without releasing the previous value or taking a reference on
     /// the new one.
     /// </summary>
-    internal static unsafe NativeHandle028* SetAtpExpression(NativeHandle028* self, FdoExpression* lp)
+    internal static unsafe NativeHandle028* SetExpression(NativeHandle028* self, FdoExpression* lp)
     {
       *(FdoExpression**)self = lp;
       return self;
@@ -186,13 +186,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe ld* GetLcPointer(NativeHandle087* self) => *(ld**)self;
+    internal static unsafe PropertyDefinitionSlot* GetPropertyDefinitionHolder(NativeHandle087* self) => *(PropertyDefinitionSlot**)self;
 
     /// <summary>
     /// Overwrites the stored pointer without releasing the previous value or taking a reference on
     /// the new one.
     /// </summary>
-    internal static unsafe NativeHandle087* SetLcPropertyDefinition(NativeHandle087* self, FdoPropertyDefinition* lp)
+    internal static unsafe NativeHandle087* SetPropertyDefinition(NativeHandle087* self, FdoPropertyDefinition* lp)
     {
       *(FdoPropertyDefinition**)self = lp;
       return self;
@@ -234,9 +234,9 @@ internal partial class Module1
       return null;
     }
 
-    internal static unsafe auk* GetAsyPointer(NativeHandle088* self) => *(auk**)self;
+    internal static unsafe PropertyDefinitionCollectionSlot* GetPropertyDefinitionCollectionHolder(NativeHandle088* self) => *(PropertyDefinitionCollectionSlot**)self;
 
-    internal static unsafe NativeHandle088* SetAsyPropertyDefinitions(
+    internal static unsafe NativeHandle088* SetPropertyDefinitionCollection(
       NativeHandle088* self,
       FdoPropertyDefinitionCollection* lp)
     {
@@ -253,11 +253,11 @@ internal partial class Module1
       imp((NativeBlob16Slot61*)self, (std.auq*)self);
     }
 
-    internal static unsafe aun* GetAumPointer(NativeHandle073* self) => *(aun**)self;
+    internal static unsafe IdentifierCollectionSlot* GetIdentifierCollectionHolder(NativeHandle073* self) => *(IdentifierCollectionSlot**)self;
 
-    internal static unsafe FdoIdentifierCollection* GetAumIdentifierCollection(NativeHandle073* self) => *(FdoIdentifierCollection**)self;
+    internal static unsafe FdoIdentifierCollection* GetIdentifierCollection(NativeHandle073* self) => *(FdoIdentifierCollection**)self;
 
-    internal static unsafe NativeHandle073* ClearAumPointer(NativeHandle073* self)
+    internal static unsafe NativeHandle073* ResetIdentifierCollectionHolder(NativeHandle073* self)
     {
       *(long*)self = 0L;
       return self;
@@ -708,17 +708,17 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeHandle015* ClearGmPointer(NativeHandle015* self)
+    internal static unsafe NativeHandle015* ResetClassDefinitionHolder(NativeHandle015* self)
     {
       *(long*)self = 0L;
       return self;
     }
 
-    internal static unsafe la* GetKzHandle(NativeHandle020* self) => *(la**)self;
+    internal static unsafe DataPropertyDefinitionSlot* GetDataPropertyDefinitionHolder(NativeHandle020* self) => *(DataPropertyDefinitionSlot**)self;
 
-    internal static unsafe FdoDataPropertyDefinition* GetKzDataPropertyDefinition(NativeHandle020* self) => *(FdoDataPropertyDefinition**)self;
+    internal static unsafe FdoDataPropertyDefinition* GetDataPropertyDefinition(NativeHandle020* self) => *(FdoDataPropertyDefinition**)self;
 
-    internal static unsafe NativeHandle020* SetKzDataPropertyDefinition(
+    internal static unsafe NativeHandle020* SetDataPropertyDefinition(
       NativeHandle020* self,
       FdoDataPropertyDefinition* lp)
     {
@@ -726,29 +726,29 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe FdoPropertyDefinition* GetLcPropertyDefinition(NativeHandle087* self) => *(FdoPropertyDefinition**)self;
+    internal static unsafe FdoPropertyDefinition* GetPropertyDefinition(NativeHandle087* self) => *(FdoPropertyDefinition**)self;
 
-    internal static unsafe lh* GetLgHandle(NativeHandle031* self) => *(lh**)self;
+    internal static unsafe FeatureClassSlot* GetFeatureClassHolder(NativeHandle031* self) => *(FeatureClassSlot**)self;
 
-    internal static unsafe FdoFeatureClass* GetLgFeatureClass(NativeHandle031* self) => *(FdoFeatureClass**)self;
+    internal static unsafe FdoFeatureClass* GetFeatureClass(NativeHandle031* self) => *(FdoFeatureClass**)self;
 
-    internal static unsafe FdoClassDefinition* GetGmClassDefinition(NativeHandle015* self) => *(FdoClassDefinition**)self;
+    internal static unsafe FdoClassDefinition* GetClassDefinition(NativeHandle015* self) => *(FdoClassDefinition**)self;
 
-    internal static unsafe NativeHandle020* ClearKzPointer(NativeHandle020* self)
+    internal static unsafe NativeHandle020* ResetDataPropertyDefinitionHolder(NativeHandle020* self)
     {
       *(long*)self = 0L;
       return self;
     }
 
-    internal static unsafe NativeHandle031* ClearLgPointer(NativeHandle031* self)
+    internal static unsafe NativeHandle031* ResetFeatureClassHolder(NativeHandle031* self)
     {
       *(long*)self = 0L;
       return self;
     }
 
-    internal static unsafe awj* GetAwiPointer(NativeHandle023* self) => *(awj**)self;
+    internal static unsafe DataValueCollectionSlot* GetDataValueCollectionHolder(NativeHandle023* self) => *(DataValueCollectionSlot**)self;
 
-    internal static unsafe NativeHandle023* SetAwiDataValueCollection(
+    internal static unsafe NativeHandle023* SetDataValueCollection(
       NativeHandle023* self,
       FdoDataValueCollection* lp)
     {
@@ -756,9 +756,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe awl* GetAwkPointer(NativeHandle092* self) => *(awl**)self;
+    internal static unsafe ConstraintListSlot* GetConstraintListHolder(NativeHandle092* self) => *(ConstraintListSlot**)self;
 
-    internal static unsafe NativeHandle092* SetAwkConstraintList(
+    internal static unsafe NativeHandle092* SetConstraintList(
       NativeHandle092* self,
       FdoPropertyValueConstraintList* lp)
     {
@@ -766,9 +766,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe FdoDataValue* GetAwmDataValue(NativeHandle022* self) => *(FdoDataValue**)self;
+    internal static unsafe FdoDataValue* GetDataValue(NativeHandle022* self) => *(FdoDataValue**)self;
 
-    internal static unsafe NativeHandle022* SetAwmDataValue(
+    internal static unsafe NativeHandle022* SetDataValue(
       NativeHandle022* self,
       FdoDataValue* lp)
     {
@@ -776,9 +776,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe awo* GetAwnPointer(NativeHandle093* self) => *(awo**)self;
+    internal static unsafe ConstraintRangeSlot* GetConstraintRangeHolder(NativeHandle093* self) => *(ConstraintRangeSlot**)self;
 
-    internal static unsafe NativeHandle093* SetAwnConstraintRange(
+    internal static unsafe NativeHandle093* SetConstraintRange(
       NativeHandle093* self,
       FdoPropertyValueConstraintRange* lp)
     {
@@ -786,9 +786,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe awq* GetAwpPointer(NativeHandle109* self) => *(awq**)self;
+    internal static unsafe UniqueConstraintCollectionSlot* GetUniqueConstraintCollectionHolder(NativeHandle109* self) => *(UniqueConstraintCollectionSlot**)self;
 
-    internal static unsafe NativeHandle109* SetAwpUniqueConstraints(
+    internal static unsafe NativeHandle109* SetUniqueConstraintCollection(
       NativeHandle109* self,
       FdoUniqueConstraintCollection* lp)
     {
@@ -796,9 +796,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe FdoPropertyValueConstraint* GetAwrPropertyValueConstraint(NativeHandle091* self) => *(FdoPropertyValueConstraint**)self;
+    internal static unsafe FdoPropertyValueConstraint* GetPropertyValueConstraint(NativeHandle091* self) => *(FdoPropertyValueConstraint**)self;
 
-    internal static unsafe NativeHandle091* SetAwrPropertyValueConstraint(
+    internal static unsafe NativeHandle091* SetPropertyValueConstraint(
       NativeHandle091* self,
       FdoPropertyValueConstraint* lp)
     {
@@ -806,9 +806,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe awt* GetAwsPointer(NativeHandle021* self) => *(awt**)self;
+    internal static unsafe DataPropertyDefinitionCollectionSlot* GetDataPropertyDefinitionCollectionHolder(NativeHandle021* self) => *(DataPropertyDefinitionCollectionSlot**)self;
 
-    internal static unsafe NativeHandle021* SetAwsDataPropertyDefinitions(
+    internal static unsafe NativeHandle021* SetDataPropertyDefinitionCollection(
       NativeHandle021* self,
       FdoDataPropertyDefinitionCollection* lp)
     {
@@ -816,11 +816,11 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe awv* GetAwuPointer(NativeHandle038* self) => *(awv**)self;
+    internal static unsafe GeometricPropertyDefinitionSlot* GetGeometricPropertyDefinitionHolder(NativeHandle038* self) => *(GeometricPropertyDefinitionSlot**)self;
 
-    internal static unsafe FdoGeometricPropertyDefinition* GetAwuGeometricPropertyDefinition(NativeHandle038* self) => *(FdoGeometricPropertyDefinition**)self;
+    internal static unsafe FdoGeometricPropertyDefinition* GetGeometricPropertyDefinition(NativeHandle038* self) => *(FdoGeometricPropertyDefinition**)self;
 
-    internal static unsafe NativeHandle038* SetAwuGeometricPropertyDefinition(
+    internal static unsafe NativeHandle038* SetGeometricPropertyDefinition(
       NativeHandle038* self,
       FdoGeometricPropertyDefinition* lp)
     {
@@ -828,17 +828,17 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe NativeHandle038* ClearAwuPointer(NativeHandle038* self)
+    internal static unsafe NativeHandle038* ResetGeometricPropertyDefinitionHolder(NativeHandle038* self)
     {
       *(long*)self = 0L;
       return self;
     }
 
-    internal static unsafe aww* GetGlPointer(NativeHandle108* self) => *(aww**)self;
+    internal static unsafe UniqueConstraintSlot* GetUniqueConstraintHolder(NativeHandle108* self) => *(UniqueConstraintSlot**)self;
 
-    internal static unsafe FdoUniqueConstraint* GetGlUniqueConstraint(NativeHandle108* self) => *(FdoUniqueConstraint**)self;
+    internal static unsafe FdoUniqueConstraint* GetUniqueConstraint(NativeHandle108* self) => *(FdoUniqueConstraint**)self;
 
-    internal static unsafe NativeHandle108* SetGlUniqueConstraint(
+    internal static unsafe NativeHandle108* SetUniqueConstraint(
       NativeHandle108* self,
       FdoUniqueConstraint* lp)
     {
@@ -846,7 +846,7 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe FdoClassCapabilities* GetAlgClassCapabilities(NativeHandle013* self) => *(FdoClassCapabilities**)self;
+    internal static unsafe FdoClassCapabilities* GetHeldClassCapabilities(NativeHandle013* self) => *(FdoClassCapabilities**)self;
 
     internal static unsafe void* PlacementNew(
       ulong size,
@@ -863,7 +863,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe FdoDataPropertyDefinitionCollection* GetAwsDataPropertyDefinitions(NativeHandle021* self) => *(FdoDataPropertyDefinitionCollection**)self;
+    internal static unsafe FdoDataPropertyDefinitionCollection* GetDataPropertyDefinitionCollection(NativeHandle021* self) => *(FdoDataPropertyDefinitionCollection**)self;
 
     internal static unsafe void* PlacementNew(
       ulong size,
@@ -890,15 +890,15 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe NativeHandle048* SetAxoDataReader(NativeHandle048* self, FdoIDataReader* lp)
+    internal static unsafe NativeHandle048* SetDataReaderInterface(NativeHandle048* self, FdoIDataReader* lp)
     {
       *(FdoIDataReader**)self = lp;
       return self;
     }
 
-    internal static unsafe axq* GetAxpPointer(NativeHandle095* self) => *(axq**)self;
+    internal static unsafe ReadOnlyPropertyDefinitionCollectionSlot* GetReadOnlyPropertyDefinitionCollectionHolder(NativeHandle095* self) => *(ReadOnlyPropertyDefinitionCollectionSlot**)self;
 
-    internal static unsafe NativeHandle095* SetAxpPropertyDefinitions(
+    internal static unsafe NativeHandle095* SetReadOnlyPropertyDefinitionCollection(
       NativeHandle095* self,
       FdoReadOnlyPropertyDefinitionCollection* lp)
     {
@@ -906,9 +906,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe FdoIFeatureReader* GetAreFeatureReader(NativeHandle053* self) => *(FdoIFeatureReader**)self;
+    internal static unsafe FdoIFeatureReader* GetFeatureReaderInterface(NativeHandle053* self) => *(FdoIFeatureReader**)self;
 
-    internal static unsafe NativeHandle053* ClearAreFeatureReader(NativeHandle053* self)
+    internal static unsafe NativeHandle053* ResetFeatureReaderInterface(NativeHandle053* self)
     {
       *(long*)self = 0L;
       return self;
@@ -919,7 +919,7 @@ internal partial class Module1
     /// stepping back 8 bytes. A null handle maps to null instead of wrapping to an address near the
     /// top of memory.
     /// </summary>
-    internal static unsafe axs* GetAxnHeaderAddress(RefCountedHandle* self)
+    internal static unsafe RefCountedArrayHeader* GetRefCountedArrayHeader(RefCountedHandle* self)
     {
       ulong address = (ulong)(*(long*)self);
       ulong header;
@@ -927,10 +927,10 @@ internal partial class Module1
         header = address - 8UL;
       else
         header = 0UL;
-      return (axs*)header;
+      return (RefCountedArrayHeader*)header;
     }
 
-    internal static unsafe axr* GetAxnPointer(RefCountedHandle* self) => *(axr**)self;
+    internal static unsafe RefCountedArray* GetRefCountedArray(RefCountedHandle* self) => *(RefCountedArray**)self;
 
     /// <summary>
     /// Drops one reference from the counted block. The count is the leading int of the block. A
@@ -938,30 +938,30 @@ internal partial class Module1
     /// reaches exactly zero. The handle itself is not cleared, so it must not be dereferenced after
     /// this call.
     /// </summary>
-    internal static unsafe void ReleaseAxnReference(RefCountedHandle* self)
+    internal static unsafe void ReleaseRefCountedArray(RefCountedHandle* self)
     {
-      axr* axrPtr = *(axr**)self;
+      RefCountedArray* axrPtr = *(RefCountedArray**)self;
       if ((ulong) axrPtr == 0UL)
         return;
       *(int*)axrPtr = *(int*)axrPtr - 1;
       int num = *(int*)axrPtr;
       if (0 != num)
         return;
-      // The 8 passed here matches the 8-byte header that GetAxnHeaderAddress steps back over.
+      // The 8 passed here matches the 8-byte header that GetRefCountedArrayHeader steps back over.
       FreeGenericArray((FdoArrayHelper.GenericArray*)axrPtr, 8);
     }
 
-    internal static unsafe RefCountedHandle* SetAxnPointer(
+    internal static unsafe RefCountedHandle* SetRefCountedArray(
       RefCountedHandle* self,
-      axr* lp)
+      RefCountedArray* lp)
     {
-      *(axr**)self = lp;
+      *(RefCountedArray**)self = lp;
       return self;
     }
 
-    internal static unsafe axu* GetAxtPointer(NativeHandle052* self) => *(axu**)self;
+    internal static unsafe ExpressionCapabilitiesSlot* GetExpressionCapabilitiesHolder(NativeHandle052* self) => *(ExpressionCapabilitiesSlot**)self;
 
-    internal static unsafe NativeHandle052* SetAxtExpressionCapabilities(
+    internal static unsafe NativeHandle052* SetExpressionCapabilities(
       NativeHandle052* self,
       FdoIExpressionCapabilities* lp)
     {
@@ -969,9 +969,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe axw* GetAxvPointer(NativeHandle070* self) => *(axw**)self;
+    internal static unsafe SelectSlot* GetSelectHolder(NativeHandle070* self) => *(SelectSlot**)self;
 
-    internal static unsafe NativeHandle070* SetAxvSelect(
+    internal static unsafe NativeHandle070* SetSelect(
       NativeHandle070* self,
       FdoISelect* lp)
     {
@@ -979,9 +979,9 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe axy* GetAxxPointer(NativeHandle029* self) => *(axy**)self;
+    internal static unsafe ExpressionCollectionSlot* GetExpressionCollectionHolder(NativeHandle029* self) => *(ExpressionCollectionSlot**)self;
 
-    internal static unsafe NativeHandle029* SetAxxExpressionCollection(
+    internal static unsafe NativeHandle029* SetExpressionCollection(
       NativeHandle029* self,
       FdoExpressionCollection* lp)
     {
@@ -996,13 +996,13 @@ internal partial class Module1
       izy(self, _Val);
     }
 
-    internal static unsafe NativeHandle037* SetAmxFunctionDefinitions(NativeHandle037* self, FdoFunctionDefinitionCollection* lp)
+    internal static unsafe NativeHandle037* SetFunctionDefinitions(NativeHandle037* self, FdoFunctionDefinitionCollection* lp)
     {
       *(FdoFunctionDefinitionCollection**)self = lp;
       return self;
     }
 
-    internal static unsafe NativeHandle073* SetAumIdentifierCollection(
+    internal static unsafe NativeHandle073* SetIdentifierCollection(
       NativeHandle073* self,
       FdoIdentifierCollection* lp)
     {
@@ -1010,11 +1010,11 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe axz* GetGhPointer(NativeHandle042* self) => *(axz**)self;
+    internal static unsafe ConnectionSlot* GetConnectionHolder(NativeHandle042* self) => *(ConnectionSlot**)self;
 
-    internal static unsafe FdoIConnection* GetGhConnection(NativeHandle042* self) => *(FdoIConnection**)self;
+    internal static unsafe FdoIConnection* GetConnection(NativeHandle042* self) => *(FdoIConnection**)self;
 
-    internal static unsafe NativeHandle042* SetGhConnection(
+    internal static unsafe NativeHandle042* SetConnection(
       NativeHandle042* self,
       FdoIConnection* lp)
     {
@@ -1026,7 +1026,7 @@ internal partial class Module1
     /// True when the stored pointer is null.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsAggNull(NativeHandle035* self) => *(long*)self == 0L;
+    internal static unsafe bool IsFilterNull(NativeHandle035* self) => *(long*)self == 0L;
 
     internal static unsafe void DisposeSelectAggregates(FdoISelectAggregates* self)
     {
@@ -1042,7 +1042,7 @@ internal partial class Module1
     /// Returns the count left after decrementing. When it reaches 0 the block is freed before
     /// returning, so a caller seeing 0 must not touch self again.
     /// </summary>
-    internal static unsafe int ReleaseAxrReference(axr* self)
+    internal static unsafe int ReleaseRefCountedArrayReference(RefCountedArray* self)
     {
       *(int*)self = *(int*)self - 1;
       int num = *(int*)self;
@@ -1056,7 +1056,7 @@ internal partial class Module1
     /// The increment is a plain read-modify-write with no interlocking, so calls on one block from
     /// several threads can lose counts.
     /// </summary>
-    internal static unsafe int AddRefAxrReference(axr* self)
+    internal static unsafe int AddRefRefCountedArray(RefCountedArray* self)
     {
       *(int*)self = *(int*)self + 1;
       return *(int*)self;
@@ -1081,7 +1081,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DestroyAxrArray(axr* self)
+    internal static unsafe void DestroyRefCountedArray(RefCountedArray* self)
     {
       FreeGenericArray((FdoArrayHelper.GenericArray*)self, 8);
     }
@@ -1206,9 +1206,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe FdoIFilterCapabilities* GetAymFilterCapabilities(NativeHandle054* self) => *(FdoIFilterCapabilities**)self;
+    internal static unsafe FdoIFilterCapabilities* GetHeldFilterCapabilities(NativeHandle054* self) => *(FdoIFilterCapabilities**)self;
 
-    internal static unsafe NativeHandle054* SetAymFilterCapabilities(
+    internal static unsafe NativeHandle054* SetFilterCapabilities(
       NativeHandle054* self,
       FdoIFilterCapabilities* lp)
     {
@@ -1261,9 +1261,9 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SupportsSpatialContextFlag(ArcGISProSpatialContext* self) => true;
 
-    internal static unsafe FdoIEnvelope* GetAywEnvelope(NativeHandle051* self) => *(FdoIEnvelope**)self;
+    internal static unsafe FdoIEnvelope* GetEnvelope(NativeHandle051* self) => *(FdoIEnvelope**)self;
 
-    internal static unsafe NativeHandle051* SetAywEnvelope(
+    internal static unsafe NativeHandle051* SetEnvelope(
       NativeHandle051* self,
       FdoIEnvelope* lp)
     {
