@@ -17,12 +17,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same rule as ReleaseAggregateElementWithMemory: ihp tears down the contents, and the 24
-    /// bytes are freed only when bit 0 of flags is set.
+    /// Same rule as ReleaseAggregateElementWithMemory: DestroyAggregateElementVector tears down the
+    /// contents, and the 24 bytes are freed only when bit 0 of flags is set.
     /// </summary>
-    internal static unsafe void* ReleaseStdAsrWithMemory(std.asr* self, uint flags)
+    internal static unsafe void* ReleaseAggregateElementVectorWithMemory(std.AggregateElementVector* self, uint flags)
     {
-        ihp(self);
+        DestroyAggregateElementVector(self);
         if ((flags & 1u) != 0u)
             delete((void*)self, 24UL);
         return self;
@@ -37,7 +37,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DisposeStdAsr(std.asr* self) => ihp(self);
+    internal static unsafe void DisposeAggregateElementVector(std.AggregateElementVector* self) => DestroyAggregateElementVector(self);
 
     /// <summary>
     /// Reads the first pointer field of the handle without changing any reference count.
@@ -68,11 +68,11 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.asv* AsStdAsv(std.asr* self) => (std.asv*)self;
+    internal static unsafe std.AggregateElementAllocator* AsAggregateElementAllocator(std.AggregateElementVector* self) => (std.AggregateElementAllocator*)self;
 
-    internal static unsafe std.asv* AsStdAswAsStdAsv(std.asw* self) => (std.asv*)self;
+    internal static unsafe std.AggregateElementAllocator* AsAggregateElementAllocatorFromStdAsw(std.asw* self) => (std.AggregateElementAllocator*)self;
 
-    internal static unsafe void ResetAggregateElementRange(AggregateElement** first, AggregateElement** last, std.asv* allocator)
+    internal static unsafe void ResetAggregateElementRange(AggregateElement** first, AggregateElement** last, std.AggregateElementAllocator* allocator)
     {
     }
 
@@ -989,11 +989,11 @@ internal partial class Module1
       return self;
     }
 
-    internal static unsafe void AssignStdAsrElements(
-      std.asr* self,
+    internal static unsafe void AssignAggregateElementVector(
+      std.AggregateElementVector* self,
       AggregateElement** _Val)
     {
-      izy(self, _Val);
+      AssignAggregateElements(self, _Val);
     }
 
     internal static unsafe NativeHandle037* SetFunctionDefinitions(NativeHandle037* self, FdoFunctionDefinitionCollection* lp)
@@ -1086,12 +1086,12 @@ internal partial class Module1
       FreeGenericArray((FdoArrayHelper.GenericArray*)self, 8);
     }
 
-    internal static unsafe std.asv* ForwardStdAsv(std.asv* self) => self;
+    internal static unsafe std.AggregateElementAllocator* ForwardAggregateElementAllocator(std.AggregateElementAllocator* self) => self;
 
     internal static unsafe AggregateElement** ForwardAggregateElementPointerRef(AggregateElement** _Arg) => _Arg;
 
-    internal static unsafe void ResetStdAsrRange(
-      std.asr* self,
+    internal static unsafe void ResetAggregateElementVectorRange(
+      std.AggregateElementVector* self,
       AggregateElement** first,
       AggregateElement** last)
     {
@@ -1100,13 +1100,13 @@ internal partial class Module1
     /// <summary>
     /// This ceiling matches the bound in AllocateAggregateElements; keep the two equal.
     /// </summary>
-    internal static unsafe ulong GetStdAsrMaxSize(std.asr* self) => 2305843009213693951UL;
+    internal static unsafe ulong GetAggregateElementVectorMaxSize(std.AggregateElementVector* self) => 2305843009213693951UL;
 
-    internal static unsafe std.asv* ViewStdAsrAsAsv(std.asr* self) => (std.asv*)self;
+    internal static unsafe std.AggregateElementAllocator* ViewAggregateElementVectorAsAllocator(std.AggregateElementVector* self) => (std.AggregateElementAllocator*)self;
 
-    internal static unsafe ulong GetStdAsvMaxSize(std.asv* A_0) => 2305843009213693951UL;
+    internal static unsafe ulong GetAggregateElementAllocatorMaxSize(std.AggregateElementAllocator* A_0) => 2305843009213693951UL;
 
-    internal static unsafe std.asv* ViewStdAswAsAsv(std.asw* self) => (std.asv*)self;
+    internal static unsafe std.AggregateElementAllocator* ViewStdAswAsAggregateElementAllocator(std.asw* self) => (std.AggregateElementAllocator*)self;
 
     internal static unsafe void CopyAggregateElementPointer(
       AggregateElement** _Obj,
@@ -1116,7 +1116,7 @@ internal partial class Module1
     }
 
     internal static unsafe AggregateElement** AllocateAggregateElementsByRef(
-      std.asv* _Al,
+      std.AggregateElementAllocator* _Al,
       ulong* _Count)
     {
       // Dereferences _Count, so it must not be null.
@@ -1126,7 +1126,7 @@ internal partial class Module1
     internal static unsafe AggregateElement** ForwardAggregateElementPtr(AggregateElement** _Ptr) => _Ptr;
 
     internal static unsafe void CopyAggregateElementSlot(
-      std.asv* allocator,
+      std.AggregateElementAllocator* allocator,
       AggregateElement** _Ptr,
       AggregateElement** source)
     {
@@ -1145,7 +1145,7 @@ internal partial class Module1
     /// the check keeps the multiply from overflowing.
     /// </summary>
     internal static unsafe AggregateElement** AllocateAggregateElements(
-      std.asv* self,
+      std.AggregateElementAllocator* self,
       ulong _Count)
     {
       if (_Count > 2305843009213693951UL)
@@ -1184,7 +1184,7 @@ internal partial class Module1
     internal static unsafe AggregateElement** ForwardAggregateElementRef(AggregateElement** _Arg) => _Arg;
 
     internal static unsafe void CopyAggregateElementValue(
-      std.asv* allocator,
+      std.AggregateElementAllocator* allocator,
       AggregateElement** _Ptr,
       AggregateElement** source)
     {

@@ -703,9 +703,9 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe amp* GetGeometryFactoryHolder(NativeHandle034* e)
+    internal static unsafe GeometryFactorySlot* GetGeometryFactoryHolder(NativeHandle034* e)
     {
-        return *(amp**)e;
+        return *(GeometryFactorySlot**)e;
     }
 
     internal static unsafe NativeHandle034* SetGeometryFactory(NativeHandle034* e, FdoFgfGeometryFactory* lp)

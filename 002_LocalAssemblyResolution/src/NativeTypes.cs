@@ -19,7 +19,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Allocator { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AllocatorHolder { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct am { private long mData; internal struct __clr_placement_new_t { } }
-[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct amp { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct an { private long mData; internal struct __clr_placement_new_t { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ao { private long mData; internal struct __clr_placement_new_t { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct ap { private long mData; internal struct __clr_placement_new_t { } }
@@ -240,6 +239,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GeometricPropertyDefinitionSlot { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GeometryCollectionBase { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GeometryCollectionSlot { private long mData; }
+[StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GeometryFactorySlot { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct GetLongTransactionsHandle { private long mData; }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct h { private long mData; internal struct __clr_placement_new_t { } }
 [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct HolderHandle { private long mData; }

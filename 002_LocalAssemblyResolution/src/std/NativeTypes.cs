@@ -9,13 +9,13 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct _Iterator_base0 { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct _Iterator_base12 { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct _Zero_then_variadic_args_t { private long mData; }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AggregateElementAllocator { private long mData; }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] [NativeCppClass] internal struct AggregateElementVector { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct Allocator { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AllocatorBase { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AllocatorHolder { private long mData; internal struct BufferType { } }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AllocatorNode { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct AllocatorView { private long mData; }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] [NativeCppClass] internal struct asr { private long mData; }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct asv { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct asw { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct aui { private long mData; }
     [StructLayout(LayoutKind.Sequential, Size = 8)] [NativeCppClass] internal struct auj { private long mData; }
