@@ -32,7 +32,7 @@ internal static unsafe void DestroyExceptionPointer(std.exception_ptr* _Eptr)
 /// </summary>
 internal static unsafe std._Iterator_base12* CopyIteratorBase(std._Iterator_base12* _Left, std._Iterator_base12* _Right)
 {
-        *(ulong*)(_Left) = *(ulong*)(_Right);
+        *(ulong*)_Left = *(ulong*)_Right;
         return _Left;
 }
 
@@ -42,7 +42,7 @@ internal static unsafe std._Iterator_base12* CopyIteratorBase(std._Iterator_base
 /// </summary>
 internal static unsafe NativeHandle027* ResetZeroed(NativeHandle027* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
@@ -71,13 +71,13 @@ internal static unsafe void delete(void* _Ptr, void* _Where, at.__clr_placement_
 
 internal static unsafe ConnectionHandle* ReadConnectionHandle(NativeHandle004* m)
 {
-        return (ConnectionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (ConnectionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe ArcGISProConnection* ReadConnection(NativeHandle004* m)
 {
-        return (ArcGISProConnection*)(*(ulong*)((byte*)m + 0x0));
+        return (ArcGISProConnection*)(*(ulong*)m);
 }
 
 /// <summary>
@@ -86,12 +86,12 @@ internal static unsafe ArcGISProConnection* ReadConnection(NativeHandle004* m)
 /// </summary>
 internal static unsafe void ReleaseActivateTransaction(FdoIActivateLongTransaction* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 internal static unsafe void ReleaseCommand(FdoICommand* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 
@@ -102,7 +102,7 @@ internal static unsafe void ReleaseCommand(FdoICommand* p)
 /// </summary>
 internal static unsafe NativeHandle004* StoreConnection(NativeHandle004* m, ArcGISProConnection* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 internal static unsafe FdoITransaction* GetNullTransaction(TransactionHolder* m)
@@ -144,18 +144,18 @@ internal static unsafe ulong SafeStringLength(char* _Source, ulong _MaxCount)
 
 internal static unsafe SchemaHandle* ReadSchemaHandle(NativeHandle032* m)
 {
-        return (SchemaHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (SchemaHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoFeatureSchema* ReadFeatureSchema(NativeHandle032* m)
 {
-        return (FdoFeatureSchema*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoFeatureSchema*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle032* StoreFeatureSchema(NativeHandle032* m, FdoFeatureSchema* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
@@ -165,7 +165,7 @@ internal static unsafe NativeHandle032* StoreFeatureSchema(NativeHandle032* m, F
 /// </summary>
 internal static unsafe NativeHandle032* ResetFeatureSchema(NativeHandle032* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
@@ -180,14 +180,14 @@ internal static unsafe void DisposeApplySchemaCommand(ArcGISProApplySchemaComman
 
 internal static unsafe NativeHandle084* ResetHandle(NativeHandle084* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 
 internal static unsafe void ReleaseApplySchema(FdoIApplySchema* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 internal static unsafe FdoITransaction* GetNullTransactionSlot(TransactionSlot* m)
 {
@@ -257,7 +257,7 @@ internal static unsafe void delete(void* _Ptr, void* _Where, ag.__clr_placement_
 
 internal static unsafe void ReleaseCommandCapabilities(FdoICommandCapabilities* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 /// <summary>
@@ -328,29 +328,29 @@ internal static unsafe FdoILockConflictReader* GetNullLockConflictReader(ArcGISP
 
 internal static unsafe void ReleaseCommitTransaction(FdoICommitLongTransaction* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 internal static unsafe void ReleaseFeatureCommand(FdoIFeatureCommand* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 internal static unsafe NativeHandle090* ResetFilterHandle(NativeHandle090* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe NativeHandle035* ResetFilterRef(NativeHandle035* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe NativeHandle072* ResetIdentifierHandle(NativeHandle072* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 internal static unsafe FdoITransaction* GetNullTransactionHolderSlot(TransactionHolderSlot* m)
@@ -374,13 +374,13 @@ internal static unsafe void DisposeTransactionHolderSlot(TransactionHolderSlot* 
 /// </summary>
 internal static unsafe NativeHandle035* StoreFilter(NativeHandle035* m, FdoFilter* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 internal static unsafe FdoIdentifier* ReadIdentifier(NativeHandle072* m)
 {
-        return (FdoIdentifier*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoIdentifier*)(*(ulong*)m);
 }
 
 internal static unsafe void* PlacementNew(ulong _Size, void* _Where, p.__clr_placement_new_t _Tag)
@@ -398,7 +398,7 @@ internal static unsafe void delete(void* _Ptr, void* _Where, p.__clr_placement_n
 /// </summary>
 internal static unsafe ulong SafeWideStringLength(char* _Source, ulong _MaxCount)
 {
-return (ulong)(_Source != null ? wcsnlen(_Source, _MaxCount) : 0);
+        return (ulong)(_Source != null ? wcsnlen(_Source, _MaxCount) : 0);
 }
 
 /// <summary>
@@ -406,7 +406,7 @@ return (ulong)(_Source != null ? wcsnlen(_Source, _MaxCount) : 0);
 /// </summary>
 internal static unsafe FdoStringsP* CopyStringCollection(FdoStringsP* m, FdoStringCollection* src)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(src);
+        *(ulong*)m = (ulong)src;
         return m;
 }
 
@@ -454,31 +454,31 @@ internal static unsafe void DestroyFakeProxy(std._Fake_proxy_ptr_impl* m)
 /// </summary>
 internal static unsafe ArcGISProSpatialContext* GetSpatialContextAt(SpatialContextList* m, int index)
 {
-        return GetSpatialContextItem(((SpatialContextListBase*)(m)), index);
+        return GetSpatialContextItem((SpatialContextListBase*)m, index);
 }
 
 internal static unsafe NativeHandle033* ResetSchemaCollection(NativeHandle033* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe NativeHandle024* ResetHolder(NativeHandle024* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 
 internal static unsafe NativeHandle106* StoreStringCollection(NativeHandle106* m, FdoStringCollection* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 internal static unsafe NativeHandle106* ResetStringCollection(NativeHandle106* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
@@ -489,32 +489,32 @@ internal static unsafe NativeHandle106* ResetStringCollection(NativeHandle106* m
 /// </summary>
 internal static unsafe void* DestroyTreeWithFlags(std.TreeBase* m, uint _Flags)
 {
-        ClearAllocatorTree(((std.AllocatorBase*)(m)));
+        ClearAllocatorTree((std.AllocatorBase*)m);
         if ((_Flags & 0x01) != 0)
         {
                 delete(m, 0x10);
-}
+        }
         return m;
 }
 
 internal static unsafe void DestroyTreeBase(std.TreeBase* m)
 {
-        ClearAllocatorTree(((std.AllocatorBase*)(m)));
+        ClearAllocatorTree((std.AllocatorBase*)m);
 }
 internal static unsafe DictionaryHandle* ReadDictionaryHandle(NativeHandle025* m)
 {
-        return (DictionaryHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (DictionaryHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoDictionaryElement* ReadDictionaryElement(NativeHandle025* m)
 {
-        return (FdoDictionaryElement*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoDictionaryElement*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle025* StoreDictionaryElement(NativeHandle025* m, FdoDictionaryElement* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
@@ -522,13 +522,13 @@ internal static unsafe NativeHandle025* StoreDictionaryElement(NativeHandle025* 
 
 internal static unsafe FdoIDisposable* ReadDisposable(NativeHandle050* m)
 {
-        return (FdoIDisposable*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoIDisposable*)(*(ulong*)m);
 }
 
 
 internal static unsafe NativeHandle050* StoreDisposable(NativeHandle050* m, FdoIDisposable* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
@@ -536,18 +536,18 @@ internal static unsafe NativeHandle050* StoreDisposable(NativeHandle050* m, FdoI
 
 internal static unsafe SpatialContextHandle* ReadSpatialContextHandle(NativeHandle007* m)
 {
-        return (SpatialContextHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (SpatialContextHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe ArcGISProSpatialContext* ReadSpatialContext(NativeHandle007* m)
 {
-        return (ArcGISProSpatialContext*)(*(ulong*)((byte*)m + 0x0));
+        return (ArcGISProSpatialContext*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle007* StoreSpatialContext(NativeHandle007* m, ArcGISProSpatialContext* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
@@ -558,24 +558,24 @@ internal static unsafe NativeHandle007* StoreSpatialContext(NativeHandle007* m, 
 /// </summary>
 internal static unsafe void ClearAllocatorTree(std.AllocatorBase* m)
 {
-        EraseTree(((std.NativeBlob16Slot45*)(m)), ((std.AllocatorNode*)(m)));
+        EraseTree((std.NativeBlob16Slot45*)m, (std.AllocatorNode*)m);
 }
 internal static unsafe ClassHandle* ReadClassHandle(NativeHandle015* m)
 {
-        return (ClassHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (ClassHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe NativeHandle015* StoreClassDefinition(NativeHandle015* m, FdoClassDefinition* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 
 internal static unsafe std.IteratorRef* ResetIteratorRef(std.IteratorRef* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
@@ -585,13 +585,13 @@ internal static unsafe std.IteratorRef* ResetIteratorRef(std.IteratorRef* m)
 /// </summary>
 internal static unsafe void DestroyStringP(std.StringPBase* m)
 {
-        DestroyFdoStringP(((FdoStringP*)(m)));
+        DestroyFdoStringP((FdoStringP*)m);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsNotEqualIterator(std.IteratorRef* m, std.IteratorRef* _Right)
 {
-        return *(ulong*)((byte*)m + 0x0) != (ulong)(*(ulong*)((byte*)_Right + 0x0));
+        return *(ulong*)m != *(ulong*)_Right;
 }
 
 
@@ -601,35 +601,35 @@ internal static unsafe bool IsNotEqualIterator(std.IteratorRef* m, std.IteratorR
 /// </summary>
 internal static unsafe std.StringNode* GetIteratorNodeAddress(std.IteratorRef* m)
 {
-        return (std.StringNode*)(*(ulong*)((byte*)m + 0x0) + 32);
+        return (std.StringNode*)(*(ulong*)m + 32);
 }
 
 internal static unsafe std.NativeBlob8Slot18* ResetNodeIterator(std.NativeBlob8Slot18* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe NativeHandle025* ResetDictionaryElement(NativeHandle025* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe NativeHandle007* ResetSpatialContext(NativeHandle007* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 internal static unsafe std.NativeBlob16Slot45* CastToListNode(std.AllocatorBase* m)
 {
-        return ((std.NativeBlob16Slot45*)(m));
+        return (std.NativeBlob16Slot45*)m;
 }
 
 internal static unsafe std.AllocatorNode* CastToAllocatorNode(std.AllocatorBase* m)
 {
-        return ((std.AllocatorNode*)(m));
+        return (std.AllocatorNode*)m;
 }
 
 /// <summary>
@@ -638,7 +638,7 @@ internal static unsafe std.AllocatorNode* CastToAllocatorNode(std.AllocatorBase*
 /// </summary>
 internal static unsafe std.NativeBlob8Slot01* FindLowerBound(std.AllocatorBase* m, std.NativeBlob8Slot01* _Pnode, FdoStringP* _Keyval)
 {
-        *(ulong*)((byte*)_Pnode + 0x0) = (ulong)FindLowerBoundNode(m, _Keyval);
+        *(ulong*)_Pnode = (ulong)FindLowerBoundNode(m, _Keyval);
         return _Pnode;
 }
 
@@ -648,19 +648,19 @@ internal static unsafe std.NativeBlob8Slot01* FindLowerBound(std.AllocatorBase* 
 /// </summary>
 internal static unsafe std.NativeBlob8Slot01* GetBeginIterator(std.AllocatorBase* m, std.NativeBlob8Slot01* _Pnode)
 {
-        *(ulong*)((byte*)_Pnode + 0x0) = *(ulong*)((byte*)m + 0x0);
+        *(ulong*)_Pnode = *(ulong*)m;
         return _Pnode;
 }
 
 internal static unsafe std.NativeBlob8Slot01* InitTreeIterator(std.NativeBlob8Slot01* m, std.NativeBlob64Slot01* _Mynode, std.NativeBlob16Slot45* _Mylist)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(_Mynode);
+        *(ulong*)m = (ulong)_Mynode;
         return m;
 }
 
 internal static unsafe std.IteratorRef* InitIteratorRef(std.IteratorRef* m, std.NativeBlob64Slot01* _Mynode, std.NativeBlob16Slot45* _Mylist)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(_Mynode);
+        *(ulong*)m = (ulong)_Mynode;
         return m;
 }
 
@@ -672,7 +672,7 @@ internal static unsafe std.StringNode* IdentityStringNode(std.StringNode* _Val)
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsEqualIterator(std.IteratorRef* m, std.IteratorRef* _Right)
 {
-        return *(ulong*)((byte*)m + 0x0) == (ulong)(*(ulong*)((byte*)_Right + 0x0));
+        return *(ulong*)m == *(ulong*)_Right;
 }
 
 
@@ -682,18 +682,18 @@ internal static unsafe bool IsEqualIterator(std.IteratorRef* m, std.IteratorRef*
 /// </summary>
 internal static unsafe std.StringNode* GetIteratorNodeOffset(std.IteratorRef* m)
 {
-        return (std.StringNode*)(*(ulong*)((byte*)m + 0x0) + 32);
+        return (std.StringNode*)(*(ulong*)m + 32);
 }
 
 internal static unsafe std.NativeBlob8Slot18* InitNodeIterator(std.NativeBlob8Slot18* m, std.NativeBlob64Slot01* _Pnode, std.NativeBlob16Slot45* _Plist)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(_Pnode);
+        *(ulong*)m = (ulong)_Pnode;
         return m;
 }
 
 internal static unsafe std.AllocatorNode* CastViewToAllocator(std.AllocatorView* m)
 {
-        return ((std.AllocatorNode*)(m));
+        return (std.AllocatorNode*)m;
 }
 
 /// <summary>
@@ -701,24 +701,24 @@ internal static unsafe std.AllocatorNode* CastViewToAllocator(std.AllocatorView*
 /// </summary>
 internal static unsafe void SetRootFromAllocator(std.AllocatorBase* m)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)AllocateHeadNode(((std.AllocatorNode*)(m)));
+        *(ulong*)m = (ulong)AllocateHeadNode((std.AllocatorNode*)m);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsNotEqualNode(std.NativeBlob8Slot18* m, std.NativeBlob8Slot18* _Right)
 {
-        return *(ulong*)((byte*)m + 0x0) != (ulong)(*(ulong*)((byte*)_Right + 0x0));
+        return *(ulong*)m != *(ulong*)_Right;
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static unsafe bool IsEqualNode(std.NativeBlob8Slot18* m, std.NativeBlob8Slot18* _Right)
 {
-        return *(ulong*)((byte*)m + 0x0) == (ulong)(*(ulong*)((byte*)_Right + 0x0));
+        return *(ulong*)m == *(ulong*)_Right;
 }
 
 internal static unsafe std.NativeBlob8Slot35* InitSubnode(std.NativeBlob8Slot35* m, std.NativeBlob64Slot01* _Ptr, std.NativeBlob16Slot45* _Plist)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(_Ptr);
+        *(ulong*)m = (ulong)_Ptr;
         return m;
 }
 
@@ -731,8 +731,8 @@ internal static unsafe void ResetListNode(std.NativeBlob16Slot45* m, std.NativeB
 /// </summary>
 internal static unsafe std.StringResult* ConstructFromString(std.TreeBase* m, std.StringResult* result, std.StringPBase* _Val)
 {
-        EmplaceString(((std.AllocatorBase*)(m)), result, _Val);
-    return result;
+        EmplaceString((std.AllocatorBase*)m, result, _Val);
+        return result;
 }
 
 internal static unsafe std.NativeBlob16Slot45* IdentityListNode(std.NativeBlob16Slot45* _Val)
@@ -762,13 +762,13 @@ internal static unsafe void SwapBytes(sbyte* _Left, sbyte* _Right)
 
 internal static unsafe PropertyHandle* ReadPropertyHandle(NativeHandle009* m)
 {
-        return (PropertyHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (PropertyHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe NativeHandle009* StoreConnectionProperty(NativeHandle009* m, ConnectionProperty* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
@@ -790,12 +790,12 @@ internal static unsafe bool CompareStringPs(std.RootBase* m, FdoStringP* _Left, 
 
 internal static unsafe std.NativeBlob16Slot45* CastToListBase(std.AllocatorBase* m)
 {
-        return ((std.NativeBlob16Slot45*)(m));
+        return (std.NativeBlob16Slot45*)m;
 }
 
 internal static unsafe std.RootBase* CastToRootBase(std.AllocatorBase* m)
 {
-        return ((std.RootBase*)(m));
+        return (std.RootBase*)m;
 }
 
 internal static unsafe std.NativeBlob64Slot01* AllocateNodes(std.AllocatorNode* m, ulong _Count)
@@ -803,23 +803,23 @@ internal static unsafe std.NativeBlob64Slot01* AllocateNodes(std.AllocatorNode* 
         if (_Count > 288230376151711743)
         {
                 ThrowBadArrayNewLength();
-            }
+        }
         // This cannot overflow once the bound check above has passed. The largest allowed count
         // times 64 still fits in a ulong.
         ulong n = _Count * 64;
         void* r = n != 0 ? (n < 0x1000 ? @new(n) : AllocateLargeBlock(n)) : null;
-        return ((std.NativeBlob64Slot01*)(r));
+        return (std.NativeBlob64Slot01*)r;
 }
 
 
 internal static unsafe NodeHandle* ReadNodeHandle(NativeHandle010* m)
 {
-        return (NodeHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (NodeHandle*)(*(ulong*)m);
 }
 
 internal static unsafe std.RootBase* CastTyToRoot(std.TyView* m)
 {
-        return ((std.RootBase*)(m));
+        return (std.RootBase*)m;
 }
 
 /// <summary>
@@ -827,13 +827,13 @@ internal static unsafe std.RootBase* CastTyToRoot(std.TyView* m)
 /// </summary>
 internal static unsafe void DeallocateNodes(std.AllocatorNode* _Al, std.NativeBlob64Slot01* _Ptr)
 {
-        void* _Uptr = ((void*)(_Ptr));
+        void* _Uptr = (void*)_Ptr;
         delete(_Uptr, 64);
 }
 
 internal static unsafe FdoStringP* CastToStringP(std.StringNode* _Val)
 {
-        return ((FdoStringP*)(_Val));
+        return (FdoStringP*)_Val;
 }
 
 internal static unsafe FdoStringP* IdentityStringP(FdoStringP* _Arg)
@@ -867,7 +867,7 @@ internal static unsafe void ResetNodeRange(std.NativeBlob8Slot18* _First, std.Na
 
 internal static unsafe void AssignNodePointer(std.NativeBlob64Slot01** _Obj, std.NativeBlob64Slot01** _Ptr)
 {
-        *(ulong*)(_Obj) = *(ulong*)(_Ptr);
+        *(ulong*)_Obj = *(ulong*)_Ptr;
 }
 
 /// <summary>
@@ -876,7 +876,7 @@ internal static unsafe void AssignNodePointer(std.NativeBlob64Slot01** _Obj, std
 /// </summary>
 internal static unsafe std.NativeBlob64Slot01* ExchangeNodePointer(std.NativeBlob64Slot01** _Val, std.NativeBlob64Slot01** _New_val)
 {
-        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)(_Val)));
+        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)_Val));
         *_Val = *_New_val;
         return _Result;
 }
@@ -888,7 +888,7 @@ internal static unsafe std.StringNode* IdentityStringNodeRef(std.StringNode* _Va
 
 internal static unsafe void DestroyStringNode(std.AllocatorNode* _Al, std.StringNode* _Ptr)
 {
-        DestroyFdoStringP(((FdoStringP*)(_Ptr)));
+        DestroyFdoStringP((FdoStringP*)_Ptr);
 }
 
 
@@ -904,10 +904,10 @@ internal static unsafe sbyte* IdentitySbytePtr(sbyte* _Arg)
 internal static ulong ComputeNodeBytes(ulong _Count)
 {
         if (_Count > 288230376151711743)
-    {
+        {
                 ThrowBadArrayNewLength();
         }
-return _Count * 64;
+        return _Count * 64;
 }
 
 internal static unsafe void* AllocateBytesOrNull(ulong _Bytes)
@@ -925,17 +925,17 @@ internal static unsafe std.NativeBlob16Slot45* IdentityListNodeRef(std.NativeBlo
 /// </summary>
 internal static unsafe void* DestroyStringNodeWithFlags(std.StringNode* m, uint _Flags)
 {
-        DestroyFdoStringP(((FdoStringP*)(m)));
+        DestroyFdoStringP((FdoStringP*)m);
         if ((_Flags & 0x01) != 0)
         {
                 delete(m, 0x20);
-}
+        }
         return m;
 }
 
 internal static unsafe void DestroyStringNodeOnly(std.StringNode* m)
 {
-        DestroyFdoStringP(((FdoStringP*)(m)));
+        DestroyFdoStringP((FdoStringP*)m);
 }
 
 /// <summary>
@@ -944,9 +944,9 @@ internal static unsafe void DestroyStringNodeOnly(std.StringNode* m)
 /// </summary>
 internal static unsafe ConnectionProperty* TakeConnectionProperty(NativeHandle009* m)
 {
-        ConnectionProperty* result = (ConnectionProperty*)(*(ulong*)((byte*)m + 0x0));
-    *(ulong*)((byte*)m + 0x0) = 0;
-    return result;
+        ConnectionProperty* result = (ConnectionProperty*)(*(ulong*)m);
+        *(ulong*)m = 0;
+        return result;
 }
 
 internal static unsafe std.AllocatorNode* IdentityAllocator(std.AllocatorNode* _Right)
@@ -975,12 +975,12 @@ internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerC(std.NativeB
 
 internal static unsafe FdoStringP* CastStringBaseToStringP(std.StringPBase* _Val)
 {
-        return ((FdoStringP*)(_Val));
+        return (FdoStringP*)_Val;
 }
 
 internal static unsafe void ClearVectorBase(std.NativeBlob16Slot28* vector)
 {
-        TidyVector(((std.VectorStorage*)(vector)));
+        TidyVector((std.VectorStorage*)vector);
 }
 
 
@@ -995,7 +995,7 @@ internal static unsafe ulong GetMaxAllocatorSize(std.AllocatorBase* _Al)
 
 internal static unsafe std.AllocatorNode* CastToAllocatorBase(std.AllocatorBase* m)
 {
-        return ((std.AllocatorNode*)(m));
+        return (std.AllocatorNode*)m;
 }
 
 /// <summary>
@@ -1004,12 +1004,12 @@ internal static unsafe std.AllocatorNode* CastToAllocatorBase(std.AllocatorBase*
 /// </summary>
 internal static unsafe ulong GetMaxNodeCount(std.AllocatorNode* _Al)
 {
-return 288230376151711743;
+        return 288230376151711743;
 }
 
 internal static unsafe std.AllocatorNode* CastViewToAllocatorBase(std.AllocatorView* m)
 {
-        return ((std.AllocatorNode*)(m));
+        return (std.AllocatorNode*)m;
 }
 
 internal static unsafe std.NativeBlob8Slot01* IdentityIteratorRef(std.NativeBlob8Slot01* _Arg)
@@ -1028,7 +1028,7 @@ internal static unsafe bool* IdentityBoolPtr(bool* _Arg)
 /// </summary>
 internal static unsafe std.NativeBlob64Slot01* ExchangeNodePointerVoid(std.NativeBlob64Slot01** _Val, void** _New_val)
 {
-        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)(_Val)));
+        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)_Val));
         *_Val = ((std.NativeBlob64Slot01*)(*_New_val));
         return _Result;
 }
@@ -1049,7 +1049,7 @@ internal static unsafe bool* IdentityBoolRef(bool* _Arg)
 
 internal static unsafe void CopyNodePointer(std.NativeBlob64Slot01** _Obj, std.NativeBlob64Slot01** _Ptr)
 {
-        *(ulong*)(_Obj) = *(ulong*)(_Ptr);
+        *(ulong*)_Obj = *(ulong*)_Ptr;
 }
 
 internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerD(std.NativeBlob64Slot01** _Arg)
@@ -1065,31 +1065,30 @@ internal static unsafe ArcGISProSpatialContext** IdentitySpatialContextRef(ArcGI
 
 internal static unsafe void ReleaseConnection(FdoIConnection* p)
 {
-        ReleaseDisposableReference((FdoIDisposable*)(p));
+        ReleaseDisposableReference((FdoIDisposable*)p);
 }
 
 internal static unsafe FdoIConnectionCapabilities* CreateConnectionCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProConnectionCapabilities* p = ((ArcGISProConnectionCapabilities*)(@new(24)));
+        ArcGISProConnectionCapabilities* p = (ArcGISProConnectionCapabilities*)@new(24);
         // This flag starts as true and is cleared only after construction returns. Any exception
         // in between makes the finally block release the raw memory.
         bool fail = true;
-        ArcGISProConnectionCapabilities* @return;
+        ArcGISProConnectionCapabilities* result;
         try
         {
-                @return = p != null ? ConstructConnectionCapabilities(p, connection) : null;
+                result = p != null ? ConstructConnectionCapabilities(p, connection) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 24);
-        }
+                {
+                        delete(p, 24);
+                }
         }
 
-        return (FdoIConnectionCapabilities*)@return;
+        return (FdoIConnectionCapabilities*)result;
 }
 
 /// <summary>
@@ -1098,24 +1097,23 @@ internal static unsafe FdoIConnectionCapabilities* CreateConnectionCapabilities(
 /// </summary>
 internal static unsafe FdoISchemaCapabilities* CreateSchemaCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProSchemaCapabilities* p = ((ArcGISProSchemaCapabilities*)(@new(16)));
+        ArcGISProSchemaCapabilities* p = (ArcGISProSchemaCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProSchemaCapabilities* @return;
+        ArcGISProSchemaCapabilities* result;
         try
         {
-                @return = p != null ? ConstructSchemaCapabilities(p) : null;
+                result = p != null ? ConstructSchemaCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoISchemaCapabilities*)@return;
+        return (FdoISchemaCapabilities*)result;
 }
 
 /// <summary>
@@ -1124,24 +1122,23 @@ internal static unsafe FdoISchemaCapabilities* CreateSchemaCapabilities(ArcGISPr
 /// </summary>
 internal static unsafe FdoICommandCapabilities* CreateCommandCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProCommandCapabilities* p = ((ArcGISProCommandCapabilities*)(@new(16)));
+        ArcGISProCommandCapabilities* p = (ArcGISProCommandCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProCommandCapabilities* @return;
+        ArcGISProCommandCapabilities* result;
         try
         {
-                @return = p != null ? ConstructCommandCapabilities(p) : null;
+                result = p != null ? ConstructCommandCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoICommandCapabilities*)@return;
+        return (FdoICommandCapabilities*)result;
 }
 
 /// <summary>
@@ -1150,46 +1147,44 @@ internal static unsafe FdoICommandCapabilities* CreateCommandCapabilities(ArcGIS
 /// </summary>
 internal static unsafe FdoIFilterCapabilities* CreateFilterCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProFilterCapabilities* p = ((ArcGISProFilterCapabilities*)(@new(16)));
+        ArcGISProFilterCapabilities* p = (ArcGISProFilterCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProFilterCapabilities* @return;
+        ArcGISProFilterCapabilities* result;
         try
         {
-                @return = p != null ? ConstructFilterCapabilities(p) : null;
+                result = p != null ? ConstructFilterCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoIFilterCapabilities*)@return;
+        return (FdoIFilterCapabilities*)result;
 }
 
 internal static unsafe FdoIExpressionCapabilities* CreateExpressionCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProExpressionCapabilities* p = ((ArcGISProExpressionCapabilities*)(@new(24)));
+        ArcGISProExpressionCapabilities* p = (ArcGISProExpressionCapabilities*)@new(24);
         bool fail = true;
-        ArcGISProExpressionCapabilities* @return;
+        ArcGISProExpressionCapabilities* result;
         try
         {
-                @return = p != null ? ConstructExpressionCapabilities(p) : null;
+                result = p != null ? ConstructExpressionCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 24);
-        }
+                {
+                        delete(p, 24);
+                }
         }
 
-        return (FdoIExpressionCapabilities*)@return;
+        return (FdoIExpressionCapabilities*)result;
 }
 
 /// <summary>
@@ -1197,24 +1192,23 @@ internal static unsafe FdoIExpressionCapabilities* CreateExpressionCapabilities(
 /// </summary>
 internal static unsafe FdoIRasterCapabilities* CreateRasterCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProRasterCapabilities* p = ((ArcGISProRasterCapabilities*)(@new(16)));
+        ArcGISProRasterCapabilities* p = (ArcGISProRasterCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProRasterCapabilities* @return;
+        ArcGISProRasterCapabilities* result;
         try
         {
-                @return = p != null ? ConstructRasterCapabilities(p) : null;
+                result = p != null ? ConstructRasterCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoIRasterCapabilities*)@return;
+        return (FdoIRasterCapabilities*)result;
 }
 
 /// <summary>
@@ -1222,24 +1216,23 @@ internal static unsafe FdoIRasterCapabilities* CreateRasterCapabilities(ArcGISPr
 /// </summary>
 internal static unsafe FdoITopologyCapabilities* CreateTopologyCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProTopologyCapabilities* p = ((ArcGISProTopologyCapabilities*)(@new(16)));
+        ArcGISProTopologyCapabilities* p = (ArcGISProTopologyCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProTopologyCapabilities* @return;
+        ArcGISProTopologyCapabilities* result;
         try
         {
-                @return = p != null ? ConstructTopologyCapabilities(p) : null;
+                result = p != null ? ConstructTopologyCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoITopologyCapabilities*)@return;
+        return (FdoITopologyCapabilities*)result;
 }
 
 /// <summary>
@@ -1247,24 +1240,23 @@ internal static unsafe FdoITopologyCapabilities* CreateTopologyCapabilities(ArcG
 /// </summary>
 internal static unsafe FdoIGeometryCapabilities* CreateGeometryCapabilities(ArcGISProConnection* connection)
 {
-        ArcGISProGeometryCapabilities* p = ((ArcGISProGeometryCapabilities*)(@new(16)));
+        ArcGISProGeometryCapabilities* p = (ArcGISProGeometryCapabilities*)@new(16);
         bool fail = true;
-        ArcGISProGeometryCapabilities* @return;
+        ArcGISProGeometryCapabilities* result;
         try
         {
-                @return = p != null ? ConstructGeometryCapabilities(p) : null;
+                result = p != null ? ConstructGeometryCapabilities(p) : null;
                 fail = false;
-            }
-
+        }
         finally
         {
                 if (fail)
-        {
-                delete(p, 16);
-        }
+                {
+                        delete(p, 16);
+                }
         }
 
-        return (FdoIGeometryCapabilities*)@return;
+        return (FdoIGeometryCapabilities*)result;
 }
 
 /// <summary>
@@ -1441,163 +1433,163 @@ internal static unsafe void CreateVersion(ArcGISProConnection* connection, char*
 
 internal static unsafe LongTransactionHandle* ReadLongTransactionHandle(NativeHandle060* m)
 {
-        return (LongTransactionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (LongTransactionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoILongTransactionReader* ReadLongTransactionReader(NativeHandle060* m)
 {
-        return (FdoILongTransactionReader*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoILongTransactionReader*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle060* StoreLongTransactionReader(NativeHandle060* m, FdoILongTransactionReader* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 
 internal static unsafe GetLongTransactionsHandle* ReadGetLongTransactionsHandle(NativeHandle056* m)
 {
-        return (GetLongTransactionsHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (GetLongTransactionsHandle*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle056* StoreGetLongTransactions(NativeHandle056* m, FdoIGetLongTransactions* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 
 internal static unsafe ClassCollectionHandle* ReadClassCollectionHandle(NativeHandle014* m)
 {
-        return (ClassCollectionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (ClassCollectionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoClassCollection* ReadClassCollection(NativeHandle014* m)
 {
-        return (FdoClassCollection*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoClassCollection*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle014* StoreClassCollection(NativeHandle014* m, FdoClassCollection* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 internal static unsafe NativeHandle041* ResetLongTransactionSlot(NativeHandle041* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 
 internal static unsafe PropertyDictionaryHandle* ReadPropertyDictionaryHandle(NativeHandle044* m)
 {
-        return (PropertyDictionaryHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (PropertyDictionaryHandle*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle044* StorePropertyDictionary(NativeHandle044* m, FdoIConnectionPropertyDictionary* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 
 internal static unsafe CommonPropDictionaryHandle* ReadCommonPropDictHandle(NativeHandle016* m)
 {
-        return (CommonPropDictionaryHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (CommonPropDictionaryHandle*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle016* StoreCommonPropDictionary(NativeHandle016* m, FdoCommonConnPropDictionary* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 internal static unsafe char* GetCharBuffer(std.CharBuffer* m)
 {
-        return GetBufferPointer(((std.AllocatorHolder*)(m)));
+        return GetBufferPointer((std.AllocatorHolder*)m);
 }
 
 
 internal static unsafe SpatialContextCollectionHandle* ReadSpatialContextCollectionHandle(NativeHandle008* m)
 {
-        return (SpatialContextCollectionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (SpatialContextCollectionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe ArcGISProSpatialContextCollection* ReadSpatialContextCollection(NativeHandle008* m)
 {
-        return (ArcGISProSpatialContextCollection*)(*(ulong*)((byte*)m + 0x0));
+        return (ArcGISProSpatialContextCollection*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle008* ResetSpatialContextCollection(NativeHandle008* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 
 internal static unsafe ConnectionInfoHandle* ReadConnectionInfoHandle(NativeHandle043* m)
 {
-        return (ConnectionInfoHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (ConnectionInfoHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoIConnectionInfo* ReadConnectionInfo(NativeHandle043* m)
 {
-        return (FdoIConnectionInfo*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoIConnectionInfo*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle043* StoreConnectionInfo(NativeHandle043* m, FdoIConnectionInfo* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 
 internal static unsafe NativeHandle043* ResetConnectionInfo(NativeHandle043* m)
 {
-        *(ulong*)((byte*)m + 0x0) = 0;
+        *(ulong*)m = 0;
         return m;
 }
 
 
 internal static unsafe SchemaCollectionHandle* ReadSchemaCollectionHandle(NativeHandle033* m)
 {
-        return (SchemaCollectionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (SchemaCollectionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoFeatureSchemaCollection* ReadSchemaCollection(NativeHandle033* m)
 {
-        return (FdoFeatureSchemaCollection*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoFeatureSchemaCollection*)(*(ulong*)m);
 }
 
 internal static unsafe NativeHandle033* StoreSchemaCollection(NativeHandle033* m, FdoFeatureSchemaCollection* lp)
 {
-        *(ulong*)((byte*)m + 0x0) = (ulong)(lp);
+        *(ulong*)m = (ulong)lp;
         return m;
 }
 
 internal static unsafe HolderHandle* ReadHolderHandle(NativeHandle024* m)
 {
-        return (HolderHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (HolderHandle*)(*(ulong*)m);
 }
 
 
 
 internal static unsafe StringCollectionHandle* ReadStringCollectionHandle(NativeHandle106* m)
 {
-        return (StringCollectionHandle*)(*(ulong*)((byte*)m + 0x0));
+        return (StringCollectionHandle*)(*(ulong*)m);
 }
 
 
 internal static unsafe FdoStringCollection* ReadStringCollection(NativeHandle106* m)
 {
-        return (FdoStringCollection*)(*(ulong*)((byte*)m + 0x0));
+        return (FdoStringCollection*)(*(ulong*)m);
 }
 
 internal static unsafe void ResetVectorIterator(std.VectorIterator* iterator)
@@ -1610,12 +1602,12 @@ internal static unsafe void ResetBufferBase(std.AllocatorHolder* holder)
 
 internal static unsafe std.Allocator* CastCharToBase(std.CharBuffer* m)
 {
-        return ((std.Allocator*)(m));
+        return (std.Allocator*)m;
 }
 
 internal static unsafe std.Allocator* CastCharToBaseView(std.CharBuffer* m)
 {
-        return ((std.Allocator*)(m));
+        return (std.Allocator*)m;
 }
 
 internal static unsafe void ResetBufferType(std.AllocatorHolder.BufferType* buffer)
@@ -1629,12 +1621,12 @@ internal static unsafe std.Allocator* IdentityBaseAllocator(std.Allocator* _Righ
 
 internal static unsafe std.Allocator* CastIteratorToBase(std.VectorIterator* m)
 {
-        return ((std.Allocator*)(m));
+        return (std.Allocator*)m;
 }
 
 internal static unsafe std.Allocator* CastIteratorBaseView(std.VectorIterator* m)
 {
-        return ((std.Allocator*)(m));
+        return (std.Allocator*)m;
 }
 
 internal static unsafe void ResetBufferTypeAlt(std.AllocatorHolder.BufferType* buffer)
@@ -1646,7 +1638,7 @@ internal static unsafe void ResetBufferTypeAlt(std.AllocatorHolder.BufferType* b
 /// </summary>
 internal static unsafe void CopyChar(char* _Left, char* _Right)
 {
-        *(ushort*)(_Left) = (ushort)(*(ushort*)(_Right));
+        *(ushort*)_Left = (ushort)(*(ushort*)_Right);
 }
 
 internal static ulong IdentityLength(ulong _Len)
