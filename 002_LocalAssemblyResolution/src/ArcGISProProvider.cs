@@ -118,10 +118,9 @@ internal partial class ArcGISProFdoGeometryBuilder : IDisposable
     {
         if (mWkbBufferLen < size)
         {
-            void* ptr = (void*)mWkbBuffer;
             // The old block is released before the new one is allocated, so pointers taken from an
             // earlier call must not be used after a larger request.
-            Module1.FreeBlock(ptr);
+            Module1.FreeBlock(mWkbBuffer);
             mWkbBuffer = (byte*)Module1.AllocateBlock((ulong)size);
             mWkbBufferLen = size;
         }
@@ -255,16 +254,13 @@ internal struct RefCountedHandle
     /// </summary>
     public unsafe static void ReleaseReference(RefCountedHandle* handle)
     {
-        if ((ulong)(*(long*)handle) != 0)
+        if (*(long*)handle != 0)
         {
-            RefCountedArray* ptr = (RefCountedArray*)(*(long*)handle);
-            ref int reference = ref *(int*)ptr;
-            reference += -1;
-            int refCount = *(int*)ptr;
-            if (0 == refCount)
+            RefCountedArray* ptr = *(RefCountedArray**)handle;
+            *(int*)ptr -= 1;
+            if (0 == *(int*)ptr)
             {
-                FdoArrayHelper.GenericArray* array = (FdoArrayHelper.GenericArray*)ptr;
-                Module1.FreeGenericArray(array, 8);
+                Module1.FreeGenericArray((FdoArrayHelper.GenericArray*)ptr, 8);
             }
         }
     }

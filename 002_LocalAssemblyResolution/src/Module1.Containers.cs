@@ -104,18 +104,18 @@ internal partial class Module1
     internal static unsafe void* PlacementNew(ulong size, void* _Where, ap.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      ap.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      ap.__clr_placement_new_t tag)
     {
     }
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, bd.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      bd.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      bd.__clr_placement_new_t tag)
     {
     }
 
@@ -138,9 +138,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      bg.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      bg.__clr_placement_new_t tag)
     {
     }
 
@@ -176,9 +176,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      ak.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      ak.__clr_placement_new_t tag)
     {
     }
 
@@ -470,7 +470,7 @@ internal partial class Module1
 
     internal static unsafe std.auq* ViewStdAulAsAuq(std.aul* self) => (std.auq*)self;
 
-    internal static unsafe ulong GetStdAuqMaxSize(std.auq* A_0) => 256204778801521550UL;
+    internal static unsafe ulong GetStdAuqMaxSize(std.auq* self) => 256204778801521550UL;
 
     internal static unsafe std.auq* ViewStdAusAsAuq(std.aus* self) => (std.auq*)self;
 
@@ -516,9 +516,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      bh.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      bh.__clr_placement_new_t tag)
     {
     }
 
@@ -564,9 +564,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      h.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      h.__clr_placement_new_t tag)
     {
     }
 
@@ -702,9 +702,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      ar.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      ar.__clr_placement_new_t tag)
     {
     }
 
@@ -857,9 +857,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      bc.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      bc.__clr_placement_new_t tag)
     {
     }
 
@@ -874,9 +874,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      k.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      k.__clr_placement_new_t tag)
     {
     }
 
@@ -940,15 +940,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ReleaseRefCountedArray(RefCountedHandle* self)
     {
-      RefCountedArray* axrPtr = *(RefCountedArray**)self;
-      if ((ulong) axrPtr == 0UL)
+      RefCountedArray* array = *(RefCountedArray**)self;
+      if (array == null)
         return;
-      *(int*)axrPtr = *(int*)axrPtr - 1;
-      int num = *(int*)axrPtr;
-      if (0 != num)
+      *(int*)array = *(int*)array - 1;
+      if (0 != *(int*)array)
         return;
       // The 8 passed here matches the 8-byte header that GetRefCountedArrayHeader steps back over.
-      FreeGenericArray((FdoArrayHelper.GenericArray*)axrPtr, 8);
+      FreeGenericArray((FdoArrayHelper.GenericArray*)array, 8);
     }
 
     internal static unsafe RefCountedHandle* SetRefCountedArray(
@@ -1045,9 +1044,9 @@ internal partial class Module1
     internal static unsafe int ReleaseRefCountedArrayReference(RefCountedArray* self)
     {
       *(int*)self = *(int*)self - 1;
-      int num = *(int*)self;
-      if (0 != num)
-        return num;
+      int count = *(int*)self;
+      if (0 != count)
+        return count;
       FreeGenericArray((FdoArrayHelper.GenericArray*)self, 8);
       return 0;
     }
@@ -1104,7 +1103,7 @@ internal partial class Module1
 
     internal static unsafe std.AggregateElementAllocator* ViewAggregateElementVectorAsAllocator(std.AggregateElementVector* self) => (std.AggregateElementAllocator*)self;
 
-    internal static unsafe ulong GetAggregateElementAllocatorMaxSize(std.AggregateElementAllocator* A_0) => 2305843009213693951UL;
+    internal static unsafe ulong GetAggregateElementAllocatorMaxSize(std.AggregateElementAllocator* self) => 2305843009213693951UL;
 
     internal static unsafe std.AggregateElementAllocator* ViewStdAswAsAggregateElementAllocator(std.asw* self) => (std.AggregateElementAllocator*)self;
 
@@ -1200,9 +1199,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      ax.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      ax.__clr_placement_new_t tag)
     {
     }
 
@@ -1249,9 +1248,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      ae.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      ae.__clr_placement_new_t tag)
     {
     }
 
@@ -1280,9 +1279,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      n.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      n.__clr_placement_new_t tag)
     {
     }
 
@@ -1309,9 +1308,9 @@ internal partial class Module1
     }
 
     internal static unsafe void delete(
-      void* A_0,
-      void* A_1,
-      i.__clr_placement_new_t A_2)
+      void* pointer,
+      void* where,
+      i.__clr_placement_new_t tag)
     {
     }
 

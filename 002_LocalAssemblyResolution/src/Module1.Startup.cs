@@ -46,7 +46,7 @@ internal partial class Module1
     /// This is the matching placement delete. It frees nothing, because the placement new allocated
     /// nothing.
     /// </summary>
-    internal static unsafe void Operator_delete(void* pointer, void* location, PlacementNewTag.__clr_placement_new_t tag)
+    internal static unsafe void delete(void* pointer, void* location, PlacementNewTag.__clr_placement_new_t tag)
     {
     }
 
@@ -87,7 +87,7 @@ internal partial class Module1
         return location;
     }
 
-    internal static unsafe void Operator_delete(void* pointer, void* location, PlacementNewTagW.__clr_placement_new_t tag)
+    internal static unsafe void delete(void* pointer, void* location, PlacementNewTagW.__clr_placement_new_t tag)
     {
     }
 
@@ -96,7 +96,7 @@ internal partial class Module1
         return location;
     }
 
-    internal static unsafe void Operator_delete(void* pointer, void* location, PlacementNewTagJ.__clr_placement_new_t tag)
+    internal static unsafe void delete(void* pointer, void* location, PlacementNewTagJ.__clr_placement_new_t tag)
     {
     }
 
