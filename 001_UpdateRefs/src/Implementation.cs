@@ -22,19 +22,19 @@ namespace UpdateRefs
             string value = (string)regKey.OpenSubKey(subKey).GetValue("OpenLaunch");
             // Splitting on quotes isolates a quoted path, e.g. "C:\A\b.exe" "%1" yields the first
             // non-blank piece C:\A\b.exe.
-            string[] sArr = value.Split(new char[] { '"' });
-            string svr = null;
-            foreach (string str in sArr)
+            string[] pieces = value.Split(new char[] { '"' });
+            string exePath = null;
+            foreach (string str in pieces)
             {
                 if (!String.IsNullOrEmpty(str) && str.Trim().Length > 0)
                 {
-                    svr = str;
+                    exePath = str;
                     break;
                 }
             }
-            if (!String.IsNullOrEmpty(svr))
+            if (!String.IsNullOrEmpty(exePath))
             {
-                FileInfo fileInfo = new FileInfo(svr);
+                FileInfo fileInfo = new FileInfo(exePath);
                 // Only the directory of the launch executable is kept as the replacement path.
                 _to = fileInfo.Directory.FullName;
             }
