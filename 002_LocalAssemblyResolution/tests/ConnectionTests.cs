@@ -6,9 +6,9 @@ using Xunit;
 
 namespace ArcGISProProvider.Tests
 {
-    public unsafe class ConnectionJobTests
+    public unsafe class ConnectionTests
     {
-        public ConnectionJobTests()
+        public ConnectionTests()
         {
             ProviderHost.Start();
         }
