@@ -558,7 +558,7 @@ internal static unsafe NativeHandle007* StoreSpatialContext(NativeHandle007* m, 
 /// </summary>
 internal static unsafe void ClearAllocatorTree(std.AllocatorBase* m)
 {
-        EraseTree((std.NativeBlob16Slot45*)m, (std.AllocatorNode*)m);
+        EraseTree((std.TreeData*)m, (std.AllocatorNode*)m);
 }
 internal static unsafe ClassHandle* ReadClassHandle(NativeHandle015* m)
 {
@@ -604,7 +604,7 @@ internal static unsafe std.StringNode* GetIteratorNodeAddress(std.IteratorRef* m
         return (std.StringNode*)(*(ulong*)m + 32);
 }
 
-internal static unsafe std.NativeBlob8Slot18* ResetNodeIterator(std.NativeBlob8Slot18* m)
+internal static unsafe std.NodeIterator* ResetNodeIterator(std.NodeIterator* m)
 {
         *(ulong*)m = 0;
         return m;
@@ -622,9 +622,9 @@ internal static unsafe NativeHandle007* ResetSpatialContext(NativeHandle007* m)
         return m;
 }
 
-internal static unsafe std.NativeBlob16Slot45* CastToListNode(std.AllocatorBase* m)
+internal static unsafe std.TreeData* CastToListNode(std.AllocatorBase* m)
 {
-        return (std.NativeBlob16Slot45*)m;
+        return (std.TreeData*)m;
 }
 
 internal static unsafe std.AllocatorNode* CastToAllocatorNode(std.AllocatorBase* m)
@@ -636,7 +636,7 @@ internal static unsafe std.AllocatorNode* CastToAllocatorNode(std.AllocatorBase*
 /// Writes the lower-bound node for _Keyval into _Pnode and returns _Pnode. This lets the caller
 /// pass a stack slot and use the result directly.
 /// </summary>
-internal static unsafe std.NativeBlob8Slot01* FindLowerBound(std.AllocatorBase* m, std.NativeBlob8Slot01* _Pnode, FdoStringP* _Keyval)
+internal static unsafe std.TreeIterator* FindLowerBound(std.AllocatorBase* m, std.TreeIterator* _Pnode, FdoStringP* _Keyval)
 {
         *(ulong*)_Pnode = (ulong)FindLowerBoundNode(m, _Keyval);
         return _Pnode;
@@ -646,19 +646,19 @@ internal static unsafe std.NativeBlob8Slot01* FindLowerBound(std.AllocatorBase* 
 /// Copies the tree's first stored word into the iterator slot. That word is read as the begin
 /// position.
 /// </summary>
-internal static unsafe std.NativeBlob8Slot01* GetBeginIterator(std.AllocatorBase* m, std.NativeBlob8Slot01* _Pnode)
+internal static unsafe std.TreeIterator* GetBeginIterator(std.AllocatorBase* m, std.TreeIterator* _Pnode)
 {
         *(ulong*)_Pnode = *(ulong*)m;
         return _Pnode;
 }
 
-internal static unsafe std.NativeBlob8Slot01* InitTreeIterator(std.NativeBlob8Slot01* m, std.NativeBlob64Slot01* _Mynode, std.NativeBlob16Slot45* _Mylist)
+internal static unsafe std.TreeIterator* InitTreeIterator(std.TreeIterator* m, std.TreeNode* _Mynode, std.TreeData* _Mylist)
 {
         *(ulong*)m = (ulong)_Mynode;
         return m;
 }
 
-internal static unsafe std.IteratorRef* InitIteratorRef(std.IteratorRef* m, std.NativeBlob64Slot01* _Mynode, std.NativeBlob16Slot45* _Mylist)
+internal static unsafe std.IteratorRef* InitIteratorRef(std.IteratorRef* m, std.TreeNode* _Mynode, std.TreeData* _Mylist)
 {
         *(ulong*)m = (ulong)_Mynode;
         return m;
@@ -685,7 +685,7 @@ internal static unsafe std.StringNode* GetIteratorNodeOffset(std.IteratorRef* m)
         return (std.StringNode*)(*(ulong*)m + 32);
 }
 
-internal static unsafe std.NativeBlob8Slot18* InitNodeIterator(std.NativeBlob8Slot18* m, std.NativeBlob64Slot01* _Pnode, std.NativeBlob16Slot45* _Plist)
+internal static unsafe std.NodeIterator* InitNodeIterator(std.NodeIterator* m, std.TreeNode* _Pnode, std.TreeData* _Plist)
 {
         *(ulong*)m = (ulong)_Pnode;
         return m;
@@ -705,24 +705,24 @@ internal static unsafe void SetRootFromAllocator(std.AllocatorBase* m)
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsNotEqualNode(std.NativeBlob8Slot18* m, std.NativeBlob8Slot18* _Right)
+internal static unsafe bool IsNotEqualNode(std.NodeIterator* m, std.NodeIterator* _Right)
 {
         return *(ulong*)m != *(ulong*)_Right;
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-internal static unsafe bool IsEqualNode(std.NativeBlob8Slot18* m, std.NativeBlob8Slot18* _Right)
+internal static unsafe bool IsEqualNode(std.NodeIterator* m, std.NodeIterator* _Right)
 {
         return *(ulong*)m == *(ulong*)_Right;
 }
 
-internal static unsafe std.NativeBlob8Slot35* InitSubnode(std.NativeBlob8Slot35* m, std.NativeBlob64Slot01* _Ptr, std.NativeBlob16Slot45* _Plist)
+internal static unsafe std.NativeBlob8Slot35* InitSubnode(std.NativeBlob8Slot35* m, std.TreeNode* _Ptr, std.TreeData* _Plist)
 {
         *(ulong*)m = (ulong)_Ptr;
         return m;
 }
 
-internal static unsafe void ResetListNode(std.NativeBlob16Slot45* m, std.NativeBlob64Slot01* _Ptr)
+internal static unsafe void ResetListNode(std.TreeData* m, std.TreeNode* _Ptr)
 {
 }
 
@@ -735,7 +735,7 @@ internal static unsafe std.StringResult* ConstructFromString(std.TreeBase* m, st
         return result;
 }
 
-internal static unsafe std.NativeBlob16Slot45* IdentityListNode(std.NativeBlob16Slot45* _Val)
+internal static unsafe std.TreeData* IdentityListNode(std.TreeData* _Val)
 {
         return _Val;
 }
@@ -745,7 +745,7 @@ internal static unsafe std.StringNode* IdentityNodeOffset(std.StringNode* _Ptr)
         return _Ptr;
 }
 
-internal static unsafe std.NativeBlob8Slot18* IdentityNodeIterator(std.NativeBlob8Slot18* _It)
+internal static unsafe std.NodeIterator* IdentityNodeIterator(std.NodeIterator* _It)
 {
         return _It;
 }
@@ -788,9 +788,9 @@ internal static unsafe bool CompareStringPs(std.RootBase* m, FdoStringP* _Left, 
 }
 
 
-internal static unsafe std.NativeBlob16Slot45* CastToListBase(std.AllocatorBase* m)
+internal static unsafe std.TreeData* CastToListBase(std.AllocatorBase* m)
 {
-        return (std.NativeBlob16Slot45*)m;
+        return (std.TreeData*)m;
 }
 
 internal static unsafe std.RootBase* CastToRootBase(std.AllocatorBase* m)
@@ -798,7 +798,7 @@ internal static unsafe std.RootBase* CastToRootBase(std.AllocatorBase* m)
         return (std.RootBase*)m;
 }
 
-internal static unsafe std.NativeBlob64Slot01* AllocateNodes(std.AllocatorNode* m, ulong _Count)
+internal static unsafe std.TreeNode* AllocateNodes(std.AllocatorNode* m, ulong _Count)
 {
         if (_Count > 288230376151711743)
         {
@@ -808,7 +808,7 @@ internal static unsafe std.NativeBlob64Slot01* AllocateNodes(std.AllocatorNode* 
         // times 64 still fits in a ulong.
         ulong n = _Count * 64;
         void* r = n != 0 ? (n < 0x1000 ? @new(n) : AllocateLargeBlock(n)) : null;
-        return (std.NativeBlob64Slot01*)r;
+        return (std.TreeNode*)r;
 }
 
 
@@ -825,7 +825,7 @@ internal static unsafe std.RootBase* CastTyToRoot(std.TyView* m)
 /// <summary>
 /// Frees a single 64-byte node. The size passed must match the node size used by AllocateNodes.
 /// </summary>
-internal static unsafe void DeallocateNodes(std.AllocatorNode* _Al, std.NativeBlob64Slot01* _Ptr)
+internal static unsafe void DeallocateNodes(std.AllocatorNode* _Al, std.TreeNode* _Ptr)
 {
         void* _Uptr = (void*)_Ptr;
         delete(_Uptr, 64);
@@ -861,11 +861,11 @@ internal static unsafe std._Zero_then_variadic_args_t* IdentityZeroVariadic(std.
         return _Arg;
 }
 
-internal static unsafe void ResetNodeRange(std.NativeBlob8Slot18* _First, std.NativeBlob8Slot18* _Last)
+internal static unsafe void ResetNodeRange(std.NodeIterator* _First, std.NodeIterator* _Last)
 {
 }
 
-internal static unsafe void AssignNodePointer(std.NativeBlob64Slot01** _Obj, std.NativeBlob64Slot01** _Ptr)
+internal static unsafe void AssignNodePointer(std.TreeNode** _Obj, std.TreeNode** _Ptr)
 {
         *(ulong*)_Obj = *(ulong*)_Ptr;
 }
@@ -874,9 +874,9 @@ internal static unsafe void AssignNodePointer(std.NativeBlob64Slot01** _Obj, std
 /// Returns the old node pointer and stores the new one. The caller becomes responsible for the
 /// returned node.
 /// </summary>
-internal static unsafe std.NativeBlob64Slot01* ExchangeNodePointer(std.NativeBlob64Slot01** _Val, std.NativeBlob64Slot01** _New_val)
+internal static unsafe std.TreeNode* ExchangeNodePointer(std.TreeNode** _Val, std.TreeNode** _New_val)
 {
-        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)_Val));
+        std.TreeNode* _Result = ((std.TreeNode*)(*(ulong*)_Val));
         *_Val = *_New_val;
         return _Result;
 }
@@ -915,7 +915,7 @@ internal static unsafe void* AllocateBytesOrNull(ulong _Bytes)
         return _Bytes != 0 ? (_Bytes < 0x1000 ? @new(_Bytes) : AllocateLargeBlock(_Bytes)) : null;
 }
 
-internal static unsafe std.NativeBlob16Slot45* IdentityListNodeRef(std.NativeBlob16Slot45* _Val)
+internal static unsafe std.TreeData* IdentityListNodeRef(std.TreeData* _Val)
 {
         return _Val;
 }
@@ -954,21 +954,21 @@ internal static unsafe std.AllocatorNode* IdentityAllocator(std.AllocatorNode* _
         return _Right;
 }
 
-internal static unsafe void ResetNodePointer(std.NativeBlob64Slot01** _Obj)
+internal static unsafe void ResetNodePointer(std.TreeNode** _Obj)
 {
 }
 
-internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerA(std.NativeBlob64Slot01** _Arg)
+internal static unsafe std.TreeNode** IdentityNodePointerA(std.TreeNode** _Arg)
 {
         return _Arg;
 }
 
-internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerB(std.NativeBlob64Slot01** _Val)
+internal static unsafe std.TreeNode** IdentityNodePointerB(std.TreeNode** _Val)
 {
         return _Val;
 }
 
-internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerC(std.NativeBlob64Slot01** _Arg)
+internal static unsafe std.TreeNode** IdentityNodePointerC(std.TreeNode** _Arg)
 {
         return _Arg;
 }
@@ -1012,7 +1012,7 @@ internal static unsafe std.AllocatorNode* CastViewToAllocatorBase(std.AllocatorV
         return (std.AllocatorNode*)m;
 }
 
-internal static unsafe std.NativeBlob8Slot01* IdentityIteratorRef(std.NativeBlob8Slot01* _Arg)
+internal static unsafe std.TreeIterator* IdentityIteratorRef(std.TreeIterator* _Arg)
 {
         return _Arg;
 }
@@ -1026,10 +1026,10 @@ internal static unsafe bool* IdentityBoolPtr(bool* _Arg)
 /// Works like ExchangeNodePointer, but the new value arrives as an untyped pointer and is
 /// reinterpreted as a node pointer.
 /// </summary>
-internal static unsafe std.NativeBlob64Slot01* ExchangeNodePointerVoid(std.NativeBlob64Slot01** _Val, void** _New_val)
+internal static unsafe std.TreeNode* ExchangeNodePointerVoid(std.TreeNode** _Val, void** _New_val)
 {
-        std.NativeBlob64Slot01* _Result = ((std.NativeBlob64Slot01*)(*(ulong*)_Val));
-        *_Val = ((std.NativeBlob64Slot01*)(*_New_val));
+        std.TreeNode* _Result = ((std.TreeNode*)(*(ulong*)_Val));
+        *_Val = ((std.TreeNode*)(*_New_val));
         return _Result;
 }
 
@@ -1047,12 +1047,12 @@ internal static unsafe bool* IdentityBoolRef(bool* _Arg)
         return _Arg;
 }
 
-internal static unsafe void CopyNodePointer(std.NativeBlob64Slot01** _Obj, std.NativeBlob64Slot01** _Ptr)
+internal static unsafe void CopyNodePointer(std.TreeNode** _Obj, std.TreeNode** _Ptr)
 {
         *(ulong*)_Obj = *(ulong*)_Ptr;
 }
 
-internal static unsafe std.NativeBlob64Slot01** IdentityNodePointerD(std.NativeBlob64Slot01** _Arg)
+internal static unsafe std.TreeNode** IdentityNodePointerD(std.TreeNode** _Arg)
 {
         return _Arg;
 }

@@ -1305,7 +1305,7 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void EraseTree(std.NativeBlob16Slot45* p0, std.AllocatorNode* p1);
+	internal static extern unsafe void EraseTree(std.TreeData* p0, std.AllocatorNode* p1);
 
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
