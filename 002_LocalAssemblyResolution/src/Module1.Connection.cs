@@ -622,7 +622,7 @@ internal static unsafe NativeHandle007* ResetSpatialContext(NativeHandle007* m)
         return m;
 }
 
-internal static unsafe std.TreeData* CastToListNode(std.AllocatorBase* m)
+internal static unsafe std.TreeData* CastToTreeData(std.AllocatorBase* m)
 {
         return (std.TreeData*)m;
 }
@@ -735,7 +735,7 @@ internal static unsafe std.StringResult* ConstructFromString(std.TreeBase* m, st
         return result;
 }
 
-internal static unsafe std.TreeData* IdentityListNode(std.TreeData* _Val)
+internal static unsafe std.TreeData* IdentityTreeData(std.TreeData* _Val)
 {
         return _Val;
 }
@@ -788,7 +788,7 @@ internal static unsafe bool CompareStringPs(std.RootBase* m, FdoStringP* _Left, 
 }
 
 
-internal static unsafe std.TreeData* CastToListBase(std.AllocatorBase* m)
+internal static unsafe std.TreeData* ViewAsTreeData(std.AllocatorBase* m)
 {
         return (std.TreeData*)m;
 }
@@ -915,7 +915,7 @@ internal static unsafe void* AllocateBytesOrNull(ulong _Bytes)
         return _Bytes != 0 ? (_Bytes < 0x1000 ? @new(_Bytes) : AllocateLargeBlock(_Bytes)) : null;
 }
 
-internal static unsafe std.TreeData* IdentityListNodeRef(std.TreeData* _Val)
+internal static unsafe std.TreeData* IdentityTreeDataRef(std.TreeData* _Val)
 {
         return _Val;
 }
